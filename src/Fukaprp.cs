@@ -68,7 +68,7 @@ namespace _5genSearch
             // on one step.
             while (val == 0 && step <= targetFrame)
             {
-                if (rom < ROM.BlackWhite2J)
+                if (rom < ROM.B2JP)
                 {
                     val = BW1PRP(seed);
                 }
@@ -115,7 +115,7 @@ namespace _5genSearch
             // targetFrame and ends the loop.
             while (val == 0 && step <= targetFrame)
             {
-                if (rom < ROM.BlackWhite2J)
+                if (rom < ROM.B2JP)
                 {
                     val = BW1PRP(seed);
                 }

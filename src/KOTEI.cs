@@ -193,9 +193,9 @@ namespace _5genSearch
         public static string[] GetPokeNameList(ROM rom, StationaryPattern stationaryPattern)
         {
             
-            // Relies on the ROM enum ordering every first-pair value at or below ROM.Winto and
+            // Relies on the ROM enum ordering every first-pair value at or below ROM.W1JP and
             // every sequel value above it. Reordering the enum would send ROMs to the wrong list.
-            if (rom <= ROM.Winto)
+            if (rom <= ROM.W1JP)
             {
                 var d = Bw1PokeNames.Where(a => a.StationaryPattern == stationaryPattern).Select(a => a.Name).ToArray();
                 return d;
@@ -209,7 +209,7 @@ namespace _5genSearch
         /// </summary>
         public static Symbol[] GetPokemonList(ROM rom, StationaryPattern stationaryPattern)
         {
-            if (rom <= ROM.Winto)
+            if (rom <= ROM.W1JP)
                 return Bw1PokeNames.Where(a => a.StationaryPattern == stationaryPattern).ToArray();
             else
                 return Bw2PokeNames.Where(a => a.StationaryPattern == stationaryPattern).ToArray();

@@ -202,16 +202,16 @@ namespace _5genSearch
     {
       uint[] ivsBuf = new uint[6];
       GeneratorParam genpara = new GeneratorParam();
-      genpara.GeneratePattern = this.IvsSearchParam.SearchType;
+      genpara.GeneratePattern = IvsSearchParam.SearchType;
       genpara.Ability = "シンクロ";
-      genpara.ShinyCharm = this.IvsSearchParam.ShinyCharm;
-      genpara.Link = this.IvsSearchParam.Link;
-      genpara.Rom = this.IvsSearchParam.Rom;
-      genpara.Tid = this.IvsSearchParam.Tid;
-      genpara.Sid = this.IvsSearchParam.Sid;
-      genpara.MapIndex = this.IvsSearchParam.MapIndex;
-      genpara.MapType = this.IvsSearchParam.MapType;
-      genpara.NPoke = this.IvsSearchParam.Npoke;
+      genpara.ShinyCharm = IvsSearchParam.ShinyCharm;
+      genpara.Link = IvsSearchParam.Link;
+      genpara.Rom = IvsSearchParam.Rom;
+      genpara.Tid = IvsSearchParam.Tid;
+      genpara.Sid = IvsSearchParam.Sid;
+      genpara.MapIndex = IvsSearchParam.MapIndex;
+      genpara.MapType = IvsSearchParam.MapType;
+      genpara.NPoke = IvsSearchParam.Npoke;
       PokemonGenerator pokeGen = new PokemonGenerator(genpara);
       GenerateResult gen = new GenerateResult();
       bool cancel = false;
@@ -257,25 +257,25 @@ namespace _5genSearch
               ivsBuf[4] = iv5;
               ivsBuf[5] = iv6;
               Tuple<string, uint> tuple = Util.GetHiddenPower(ivsBuf);
-              bool flag2 = tuple.Item2 < this.IvsSearchParam.HiddenPowerMin;
+              bool flag2 = tuple.Item2 < IvsSearchParam.HiddenPowerMin;
               if (flag2)
               {
                 *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) = 0U;
               }
               else
               {
-                bool flag3 = this.IvsSearchParam.HiddenPowerType != "-" && this.IvsSearchParam.HiddenPowerType != tuple.Item1;
+                bool flag3 = IvsSearchParam.HiddenPowerType != "-" && IvsSearchParam.HiddenPowerType != tuple.Item1;
                 if (flag3)
                 {
                   *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) = 0U;
                 }
                 else
                 {
-                  uint min = this.IvsSearchParam.MinFrame;
-                  uint max = this.IvsSearchParam.MaxFrame;
+                  uint min = IvsSearchParam.MinFrame;
+                  uint max = IvsSearchParam.MaxFrame;
                   // ROM values ordered after W1JP are treated as the second-generation pair when
                   // the offset is calculated. This depends on the order of the ROM enum.
-                  uint offset = CalcOffset.Calc(seed64b, this.IvsSearchParam.Rom > ROM.W1JP, true, true, this.IvsSearchParam.Link);
+                  uint offset = CalcOffset.Calc(seed64b, IvsSearchParam.Rom > ROM.W1JP, true, true, IvsSearchParam.Link);
                   genpara.InitSeed = seed;
                   genpara.Offset = offset;
                   bool found = false;
@@ -293,29 +293,29 @@ namespace _5genSearch
                     {
                       // An EnabledShiny of 0 accepts any result; otherwise it is used as a bit
                       // mask against result.Shiny.
-                      bool flag5 = this.IvsSearchParam.EnabledShiny == 0U || (this.IvsSearchParam.EnabledShiny & result.Shiny) != 0U;
+                      bool flag5 = IvsSearchParam.EnabledShiny == 0U || (IvsSearchParam.EnabledShiny & result.Shiny) != 0U;
                       if (flag5)
                       {
                         findShiny = result.Shiny;
                         // "けつばん" acts as the wildcard that matches any species.
-                        bool flag6 = !(this.IvsSearchParam.PokeName != "けつばん") || !(this.IvsSearchParam.PokeName != result.Name);
+                        bool flag6 = !(IvsSearchParam.PokeName != "けつばん") || !(IvsSearchParam.PokeName != result.Name);
                         if (flag6)
                         {
                           // Under the sync option, any result flagged as Synchronize passes the
                           // nature check regardless of nature.
-                          bool flag7 = this.IvsSearchParam.Nature == Nature.other || this.IvsSearchParam.Sync && result.Synchronize || this.IvsSearchParam.Nature == result.Nature;
+                          bool flag7 = IvsSearchParam.Nature == Nature.other || IvsSearchParam.Sync && result.Synchronize || IvsSearchParam.Nature == result.Nature;
                           if (flag7)
                           {
                             // Gender.Genderless in the search parameters means no gender filter is
                             // applied.
-                            bool flag8 = this.IvsSearchParam.Gender == Gender.Genderless || this.IvsSearchParam.Gender == result.Gender;
+                            bool flag8 = IvsSearchParam.Gender == Gender.Genderless || IvsSearchParam.Gender == result.Gender;
                             if (flag8)
                             {
                               // For the species whose first ability is "ちからのつるぎ", the ability
                               // combo lists the codes 1, 2 and H (see
                               // pokemonCombo1_SelectedIndexChanged), and those codes are mapped
                               // back to ability names here.
-                              bool flag9 = this.IvsSearchParam.Ability == "-" || (this.IvsSearchParam.Ability == "1" && result.Ability == "ちからのつるぎ") || (this.IvsSearchParam.Ability == "2" && result.Ability == "まもりのかがみ") || (this.IvsSearchParam.Ability == "H" && result.Ability == "プリズムアーマー") || this.IvsSearchParam.Ability == result.Ability;
+                              bool flag9 = IvsSearchParam.Ability == "-" || (IvsSearchParam.Ability == "1" && result.Ability == "ちからのつるぎ") || (IvsSearchParam.Ability == "2" && result.Ability == "まもりのかがみ") || (IvsSearchParam.Ability == "H" && result.Ability == "プリズムアーマー") || IvsSearchParam.Ability == result.Ability;
                               if (flag9)
                               {
                                 found = true;
@@ -431,7 +431,7 @@ namespace _5genSearch
                         MessageBox.Show("検索結果が1,000件を超えた為、検索を終了します。");
                         this.IvsCancel();
                       }
-                      bool oneHitEnd = this.IvsSearchParam.OneHitEnd;
+                      bool oneHitEnd = IvsSearchParam.OneHitEnd;
                       if (oneHitEnd)
                         this.IvsCancel();
                     }));

@@ -296,7 +296,7 @@ namespace _5genSearch {
               // The offset is taken from the seed after one LCG step, so temp must be advanced
               // once before Calc. Afterwards temp moves on by offset + frame to reach the frame
               // being checked.
-              uint offset = CalcOffset.Calc(temp, EggSearchParam.Rom >= ROM.BLACK2, true, true, EggSearchParam.Link);
+              uint offset = CalcOffset.Calc(temp, EggSearchParam.Rom >= ROM.B2JP, true, true, EggSearchParam.Link);
               Util.Next(ref temp, offset + frame);
 
               uint shinyCount = 0;
@@ -343,7 +343,7 @@ namespace _5genSearch {
                 // held.
                 eggGen.SetSeed(seed);
                 eggGen.Generate(frame, gen, true);
-                if (EggSearchParam.Rom < ROM.BLACK2 && EggSearchParam.Fukaprp) {
+                if (EggSearchParam.Rom < ROM.B2JP && EggSearchParam.Fukaprp) {
                   ulong backSeed = seed;
                   Util.Next(ref backSeed, offset + 1);
                   var back = Fukaprp.CalcBack(EggSearchParam.Rom, backSeed, frame);

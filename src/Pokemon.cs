@@ -92,7 +92,7 @@ namespace _5genSearch
                     var data = _itemParam[_itemIndex[name]].Split(',');
                     // Columns 1-4 hold items for ROMs before BlackWhite2J, and columns 5-8 for the
                     // rest. An unknown name or a short row gives four empty strings.
-                    if (rom < ROM.BlackWhite2J)
+                    if (rom < ROM.B2JP)
                     {
                         return new string[] { data[1], data[2], data[3], data[4] };
                     }
