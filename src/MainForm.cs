@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using System.Drawing;
 using System.Globalization;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
 using _5genSearch.Model;
 using _5genSearch.Properties;
 
@@ -894,6 +896,270 @@ namespace _5genSearch
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
             SaveDate();
+        }
+
+        #region フォームの状態
+
+        /// <summary>検索結果の受け渡し領域: 1200スロット × 16 uint (EggSeedSearch.BaseEggSeedSearch の形式)</summary>
+        private const int SlotCount = 1200;
+        private readonly IntPtr DateCalcPtr = Marshal.AllocCoTaskMem(SlotCount * 16 * sizeof(uint));
+        private readonly IntPtr IvsCalcPtr = Marshal.AllocCoTaskMem(SlotCount * 16 * sizeof(uint));
+        private readonly IntPtr EggCalcPtr = Marshal.AllocCoTaskMem(SlotCount * 16 * sizeof(uint));
+
+        private int InitSearchProgCounter = 0;
+        private long InitSearchProgMax = 0;
+        private int IvsSearchProgCounter = 0;
+        private long IvsSearchProgMax = 0;
+        private int EggSearchProgCounter = 0;
+        private long EggSearchProgMax = 0;
+
+        /// <summary>起動時刻ページのCancelの送り先 (0: 個体値, 1: 初期seed, 2: 孵化)</summary>
+        private int Page1Index = 0;
+        /// <summary>seed確認の入力方式 (0: 針, 1: 鳴き声)</summary>
+        private int SeedCheckMode = 0;
+        private bool KOTEICALC = false;
+        private bool YASEICALC = false;
+        private Font boldFont;
+
+        /// <summary>SEARCHTABのページごとの検索設定</summary>
+        private SearchSetting[] searchSettings;
+        private bool SearchSettingUpdate = false;
+        private int LastSelectedIndex = 0;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            boldFont = new Font(KIDOU_DGV.Font, FontStyle.Bold);
+            searchSettings = new SearchSetting[SEARCHTAB.TabPages.Count];
+            for (int i = 0; i < searchSettings.Length; i++)
+            {
+                searchSettings[i] = new SearchSetting() { DateRange = DateBoxes.Select(a => a.Value).ToArray() };
+            }
+            PtrClear(DateCalcPtr);
+            PtrClear(IvsCalcPtr);
+            PtrClear(EggCalcPtr);
+
+            // ROMの言語を先に決めてから版を選ぶ (版の変更で地名と種族が読み直される)
+            ROMPROFILE_LANGUAGE.SelectedIndexChanged -= ROMPROFILE_LANGUAGE_SelectedIndexChanged;
+            ROMPROFILE_LANGUAGE.SelectedIndex = 0;
+            ROMPROFILE_LANGUAGE.SelectedIndexChanged += ROMPROFILE_LANGUAGE_SelectedIndexChanged;
+            ROMPROFILE_VERSION.SelectedIndex = 0;
+            NDSPROFILE_VERSION.SelectedIndex = 0;
+            SelectFirstItems(this);
+
+            ROMPROFILE.Items.Clear();
+            NDSPROFILE.Items.Clear();
+            if (ProfileManager.GetProfileCount() > 0)
+            {
+                ROMPROFILE.Items.AddRange(ProfileManager.GetProfileNameList());
+            }
+            else
+            {
+                ROMPROFILE.Items.Add("無し");
+                ROMPROFILE_SAVE.Enabled = false;
+            }
+            if (NdsManager.GetProfileCount() > 0)
+            {
+                NDSPROFILE.Items.AddRange(NdsManager.GetProfileNameList());
+            }
+            else
+            {
+                NDSPROFILE.Items.Add("無し");
+                NDSPROFILE_SAVE.Enabled = false;
+            }
+            ROMPROFILE.SelectedIndex = 0;
+            NDSPROFILE.SelectedIndex = 0;
+            KeyRefresh();
+        }
+
+        /// <summary>項目を持つのに未選択のコンボボックスを先頭の項目にする</summary>
+        private static void SelectFirstItems(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is ComboBox box && box.Items.Count > 0 && box.SelectedIndex < 0)
+                {
+                    box.SelectedIndex = 0;
+                }
+                SelectFirstItems(c);
+            }
+        }
+
+        private ROM CurrentRom => (ROM)ROMPROFILE_VERSION.SelectedIndex;
+        private CountryCode CurrentLanguage => (CountryCode)ROMPROFILE_LANGUAGE.SelectedIndex;
+        private uint CurrentTID => ROMPROFILE_TID.ValueInt;
+        private uint CurrentSID => ROMPROFILE_SID.ValueInt;
+        private bool CurrentShinyCharm => ROMPROFILE_SHINY.Checked;
+        private bool CurrentLink => ROMPROFILE_LINK.Checked;
+        private bool CurrentNpoke => ROMPROFILE_N.Checked;
+        private bool CurrentIsBw2 => CurrentRom > ROM.W1JP;
+        private NdsCode CurrentNds => (NdsCode)NDSPROFILE_VERSION.SelectedIndex;
+        private uint[] CurrentMac => new TextBoxEx[] { NDSPROFILE_MAC1, NDSPROFILE_MAC2, NDSPROFILE_MAC3, NDSPROFILE_MAC4, NDSPROFILE_MAC5, NDSPROFILE_MAC6 }.Select(a => a.ValueInt).ToArray();
+        /// <summary>表示中のページで押しているキーのビット</summary>
+        private uint CurrentKey => searchSettings[SEARCHTAB.SelectedIndex].Key;
+
+        /// <summary>timer0min から timer0max までの Timer0</summary>
+        private uint[] Timer0List
+        {
+            get
+            {
+                var list = new List<uint>();
+                for (uint t = timer0min.ValueInt; t <= timer0max.ValueInt; t++)
+                {
+                    list.Add(t);
+                }
+                return list.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// 検索の基本データ (EggSeedSearch.SeedSearch の読み方): [0..5] MAC, [6..7] 時, [8..9] 分,
+        /// [10..11] 秒, [12] 最初の月の開始日, [13] 最後の月の終了日, [14..15] threadID (年*12+月-1) の
+        /// 最初と最後の次, [16..20] nazo (バイト順を入れ替え済み), [21] VCount
+        /// </summary>
+        private uint[] GetSearchBaseData
+        {
+            get
+            {
+                var data = new uint[22];
+                CurrentMac.CopyTo(data, 0);
+                data[6] = hh1.ValueInt;
+                data[7] = hh2.ValueInt;
+                data[8] = mm_1.ValueInt;
+                data[9] = mm_2.ValueInt;
+                data[10] = ss1.ValueInt;
+                data[11] = ss2.ValueInt;
+                data[12] = DD1.ValueInt;
+                data[13] = DD2.ValueInt;
+                data[14] = YY1.ValueInt * 12 + MM1.ValueInt - 1;
+                data[15] = YY2.ValueInt * 12 + MM2.ValueInt;
+                var nazo = Util.GetNazoList(CurrentRom, CurrentLanguage);
+                for (int i = 0; i < 5; i++)
+                {
+                    data[16 + i] = Util.ToLittleEndian(nazo[i]);
+                }
+                data[21] = Util.GetVcount(CurrentRom, CurrentLanguage, timer0min.ValueInt) & 0x7FFFFFFF;
+                return data;
+            }
+        }
+
+        private unsafe void PtrClear(IntPtr ptr)
+        {
+            for (int i = 0; i < SlotCount * 16; i++)
+            {
+                ((uint*)ptr)[i] = 0;
+            }
+        }
+
+        /// <summary>全スロットの状態を2にして、検索スレッドを止める</summary>
+        private unsafe void PtrCancel(IntPtr ptr)
+        {
+            for (int i = 0; i < SlotCount; i++)
+            {
+                ((uint*)ptr)[16 * i] = 2;
+            }
+        }
+
+        private void IvsCancel() { PtrCancel(IvsCalcPtr); }
+        private void DateCancel() { PtrCancel(DateCalcPtr); }
+        private void EggCancel() { PtrCancel(EggCalcPtr); }
+        private unsafe bool IvsCancelCheck() { return *(uint*)IvsCalcPtr == 2; }
+        private unsafe bool DateCancelCheck() { return *(uint*)DateCalcPtr == 2; }
+
+        /// <summary>日付と時刻の入力欄 (SearchSetting.DateRange の順)</summary>
+        private TextBoxEx[] DateBoxes => new TextBoxEx[] { YY1, MM1, DD1, YY2, MM2, DD2, hh1, hh2, mm_1, mm_2, ss1, ss2 };
+
+        /// <summary>日付と時刻の入力を、前に表示していたページの設定に保存する</summary>
+        private void SaveDate()
+        {
+            if (SearchSettingUpdate || searchSettings == null)
+            {
+                return;
+            }
+            searchSettings[LastSelectedIndex].DateRange = DateBoxes.Select(a => a.Value).ToArray();
+        }
+
+        /// <summary>表示したページの設定を、日付と時刻の入力と検索ボタンに戻す</summary>
+        private void StoreDate()
+        {
+            var setting = searchSettings[SEARCHTAB.SelectedIndex];
+            var boxes = DateBoxes;
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                boxes[i].Value = setting.DateRange[i];
+            }
+            SearchButton.Enabled = setting.SearchEnabled;
+            CancelButton.Enabled = setting.CancelEnabled;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 初期seed検索の結果を DateCalcPtr から読み、KIDOU_DGV に出す (IvsBGWorker_DoWork と同じ受け渡し)。
+        /// </summary>
+        private unsafe void InitBGWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            bool cancel = false;
+            Task.Factory.StartNew(() =>
+            {
+                while (true)
+                {
+                    long count = 0;
+                    for (int i = 0; i < SlotCount; i++)
+                    {
+                        uint* slot = (uint*)DateCalcPtr + 16 * i;
+                        count += slot[8] | slot[9];
+                        if (slot[0] != 1)
+                        {
+                            continue;
+                        }
+                        ulong seed = (ulong)slot[4] | (ulong)slot[5] << 32;
+                        uint Y = slot[1] % 100;
+                        uint M = slot[1] / 100 % 13;
+                        uint D = slot[1] / 1300 % 32;
+                        uint h = slot[2] % 24;
+                        uint m = slot[2] / 24 % 60;
+                        uint s = slot[2] / 1440 % 60;
+                        uint timer0 = slot[3] & 0xFFFF;
+                        uint key = slot[3] >> 16;
+                        uint vc = slot[6] & 0xFFFF;
+                        ulong next = seed;
+                        uint seed32 = (uint)Util.Next(ref next);
+                        this.Invoke((Action)(() =>
+                        {
+                            LogLabel.Text = $"{2000 + Y}/{M:D2}/{D:D2} {h:D2}:{m:D2}.{s:D2} {timer0:X} {seed:X16} {seed32:X8}";
+                            KIDOU_DGV.Rows.Add(seed.ToString("X16"), 2000 + Y, M, D, h, m, s, vc.ToString("X"), timer0.ToString("X"), seed32.ToString("X8"),
+                                "", "", "", "", "", "", "", "", "", "", "", "", DsKeys.GetKeyString(key));
+                            if (slot[0] != 2)
+                            {
+                                slot[0] = 0;
+                            }
+                            if (KIDOU_DGV.Rows.Count >= 1000)
+                            {
+                                MessageBox.Show("検索結果が1,000件を超えた為、検索を終了します。");
+                                DateCancel();
+                            }
+                            if (IvsSearchParam.OneHitEnd)
+                            {
+                                DateCancel();
+                            }
+                        }));
+                    }
+                    if (InitSearchProgMax != 0 && count * 1000 / InitSearchProgMax > InitSearchProgCounter)
+                    {
+                        InitSearchProgCounter = (int)(count * 1000 / InitSearchProgMax);
+                        this.Invoke((Action)(() =>
+                        {
+                            if (KIDOU_PROGRESS.Value < InitSearchProgCounter)
+                            {
+                                KIDOU_PROGRESS.Value = InitSearchProgCounter;
+                            }
+                        }));
+                    }
+                    if (cancel) { return; }
+                    if (InitBGWorker.CancellationPending) { cancel = true; }
+                }
+            });
         }
     }
 }
