@@ -205,7 +205,9 @@ namespace _5genSearch
             this.NdsVersion.FormattingEnabled = true;
             this.NdsVersion.Items.AddRange(new object[] {
             "DS",
-            "DSLite"});
+            "DSLite",
+            "DSi",
+            "3DS"});
             this.NdsVersion.Location = new System.Drawing.Point(296, 23);
             this.NdsVersion.Name = "NdsVersion";
             this.NdsVersion.Size = new System.Drawing.Size(83, 23);
