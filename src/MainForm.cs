@@ -33,9 +33,9 @@ namespace _5genSearch
 
             KIDOU_DGV.Rows.Clear();
 
-            // The seed search hides result columns 10–19, which the IV and egg searches may have
+            // The seed search hides result columns 10–21, which the IV and egg searches may have
             // shown.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 12; i++)
             {
                 KIDOU_DGV.Columns[i + 10].Visible = false;
             }
@@ -235,7 +235,7 @@ namespace _5genSearch
             int mtStart = 0;
             int eggPattern = 0;
 
-            List<uint> ivsList = new List<uint>();
+            List<ulong> ivsList = new List<ulong>();
 
             // Roaming targets put S before C, so the pairs are H, A, B, D, S, C. Other targets use
             // H, A, B, C, D, S. The searcher reads the pairs by position, and each pair must stay
@@ -397,7 +397,7 @@ namespace _5genSearch
             //検索部分
             Task.Factory.StartNew(() =>
             {
-                search.Sha1MtSeedSearch(IvsCalcPtr, ivsList.ToArray(), (uint)mtStart, (uint)eggPattern);
+                search.Sha1MtSeedSearch(IvsCalcPtr, ivsList.Select(a => (uint)a).ToArray(), (uint)mtStart, (uint)eggPattern);
             }).ContinueWith((a) =>
             {
                 //進捗状況監視を▣
