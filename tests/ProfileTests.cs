@@ -51,18 +51,57 @@ namespace _5genSearch.Tests
             }
             finally
             {
-                if (ProfileManager.GetProfileCount() > index)
+                Restore(existed, index);
+            }
+        }
+
+        [Fact]
+        public void MainFormSavesTheEditedProfileWhenItCloses()
+        {
+            bool existed = File.Exists(ProfilePath);
+            int index = ProfileManager.GetProfileCount();
+            try
+            {
+                ProfileManager.AddProfile("編集", ROM.B1JP, CountryCode.JP, 1u, 2u, false, false, false);
+                using (var driver = new FormDriver())
                 {
-                    ProfileManager.RemoveProfile(index);
+                    // Choosing the profile fills the ROM-profile controls.
+                    driver.Get<ComboBox>("ROMPROFILE").SelectedIndex = index;
+                    Assert.Equal((int)ROM.B1JP, driver.Get<ComboBox>("ROMPROFILE_VERSION").SelectedIndex);
+                    Assert.Equal(2UL, driver.Get<TextBoxEx>("ROMPROFILE_SID").Value);
+
+                    driver.Get<ComboBox>("ROMPROFILE_VERSION").SelectedIndex = (int)ROM.W2JP;
+                    driver.Get<TextBoxEx>("ROMPROFILE_TID").Value = 4321;
+                    driver.Get<CheckBox>("ROMPROFILE_LINK").Checked = true;
+                    driver.Click("ROMPROFILE_SAVE");
                 }
-                if (existed)
-                {
-                    ProfileManager.SaveProfile();
-                }
-                else
-                {
-                    File.Delete(ProfilePath);
-                }
+                // The form saved the profiles when it closed; read them as a new start would.
+                typeof(ProfileManager).TypeInitializer.Invoke(null, null);
+                Assert.Equal("編集", ProfileManager.GetTrainerName(index));
+                Assert.Equal(ROM.W2JP, ProfileManager.GetVersion(index));
+                Assert.Equal(4321u, ProfileManager.GetOmoteID(index));
+                Assert.True(ProfileManager.GetEnabledLink(index));
+            }
+            finally
+            {
+                Restore(existed, index);
+            }
+        }
+
+        /// <summary>Removes the test's profile and puts Rom.txt back as it was.</summary>
+        private static void Restore(bool existed, int index)
+        {
+            if (ProfileManager.GetProfileCount() > index)
+            {
+                ProfileManager.RemoveProfile(index);
+            }
+            if (existed)
+            {
+                ProfileManager.SaveProfile();
+            }
+            else
+            {
+                File.Delete(ProfilePath);
             }
         }
 
