@@ -504,6 +504,7 @@ namespace _5genSearch
                                 for (int ll = 0; ll < bufferNum; ll++)
                                 {
                                     //advance分一気に動かすことで性能を稼ぐ
+                                    Util.Next(ref s[ll]);
                                     uint t_advance = CalcOffset.Calc(s[ll], true, true, true, this.link);
                                     Util.Next(ref s[ll], t_advance + frameMin);
                                 }

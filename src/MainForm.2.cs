@@ -194,9 +194,8 @@ namespace _5genSearch
     }
 
     /// <summary>
-    /// Runs on the BackgroundWorker thread but only starts a Task and returns at once, so DoWork
-    /// completing does not mean the scan has stopped; the Task keeps polling the shared buffer
-    /// until a cancellation request is seen.
+    /// Runs on the BackgroundWorker thread and waits for its Task, which keeps polling the shared
+    /// buffer until a cancellation request is seen (the worker's completion clears that request).
     /// </summary>
     private unsafe void IvsBGWorker_DoWork(object sender, DoWorkEventArgs e)
     {
@@ -211,6 +210,7 @@ namespace _5genSearch
       genpara.Sid = IvsSearchParam.Sid;
       genpara.MapIndex = IvsSearchParam.MapIndex;
       genpara.MapType = IvsSearchParam.MapType;
+      genpara.PokeName = IvsSearchParam.PokeName;
       genpara.NPoke = IvsSearchParam.Npoke;
       PokemonGenerator pokeGen = new PokemonGenerator(genpara);
       GenerateResult gen = new GenerateResult();
@@ -461,7 +461,7 @@ namespace _5genSearch
           if (flag)
             cancel = true;
         }
-      }));
+      })).Wait();
     }
 
     private void button6_Click(object sender, EventArgs e)

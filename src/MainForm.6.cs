@@ -454,7 +454,7 @@ namespace _5genSearch {
           if (cancel == true) { return; }
           if (EggBGWorker.CancellationPending) { cancel = true; }
         }
-      });
+      }).Wait();
     }
 
     /// <summary>BW2ã®ãƒã‚§ãƒƒã‚¯çŠ¶æ…‹å¤‰æ›´ã‚’æ„ŸçŸ¥ã—ã€å›ºå®šå€¤ãƒžã‚¹ã‚­ãƒ³ã‚°ã‚’è¡Œã„ã¾ã™</summary>

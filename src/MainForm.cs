@@ -164,6 +164,7 @@ namespace _5genSearch
             {
                 Symbol s = KOTEI.GetPokemonList(CurrentRom, (StationaryPattern)KIDOU_SEISOKUTI.SelectedIndex)[KIDOU_SYUZOKU.SelectedIndex];
                 IvsSearchParam.SearchType = s.GeneratePattern;
+                IvsSearchParam.PokeName = s.Name;
                 if (s.GeneratePattern == GeneratePattern.Roaming)
                 {
                     // A stationary target whose pattern is Roaming is handled as "徘徊" from here
@@ -377,6 +378,7 @@ namespace _5genSearch
             IvsSearchParam.HiddenPowerMin = (uint)KIDOU_HIDDENP_POWER.Value;
             if (KIDOU_GENDER.Text == "♀") { IvsSearchParam.Gender = Gender.Female; }
             else if (KIDOU_GENDER.Text == "♂") { IvsSearchParam.Gender = Gender.Male; }
+            else { IvsSearchParam.Gender = Gender.Genderless; }
             IvsSearchParam.Rom = CurrentRom;
             IvsSearchParam.ContinueFlag = true;
             IvsSearchParam.Link = ROMPROFILE_LINK.Checked;
@@ -1159,7 +1161,7 @@ namespace _5genSearch
                     if (cancel) { return; }
                     if (InitBGWorker.CancellationPending) { cancel = true; }
                 }
-            });
+            }).Wait();
         }
     }
 }
