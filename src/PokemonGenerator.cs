@@ -462,17 +462,17 @@ namespace _5genSearch {
             // FirstPlaceGender.
             if (_generateParam.GeneratePattern == GeneratePattern.HiddenGrotto || _generateParam.GeneratePattern == GeneratePattern.ForcedGenderGift || _generateParam.GeneratePattern == GeneratePattern.ForcedGenderStationary) {
                 if (_generateParam.FixedGender == Gender.Female) {
-                    lid = lid * (lRatio - 1) + 1;
+                    lid = (uint)((ulong)lid * (lRatio - 1) >> 32) + 1;
                 } else {
-                    lid = lid * (254 - gRatio) + gRatio;
+                    lid = (uint)((ulong)lid * (254 - gRatio) >> 32) + gRatio;
                 }
             } else {
                 switch (_generateParam.FirstPlaceGender) {
                     case Gender.Female:
-                    lid = lid * (lRatio - 1) + 1;
+                    lid = (uint)((ulong)lid * (lRatio - 1) >> 32) + 1;
                     break;
                     default:
-                    lid = lid * (254 - gRatio) + gRatio;
+                    lid = (uint)((ulong)lid * (254 - gRatio) >> 32) + gRatio;
                     break;
                 }
             }
