@@ -82,11 +82,11 @@ namespace _5genSearch
         /// <summary>配列のVカウントのインクリメント</summary>
         public void IncrementVCount(uint[] array)
         {
-            // Only the low 16 bits are treated as the V count, and they wrap. For example, 0xFFFF
-            // becomes 0x0000 without carrying into the upper half.
+            // The V count sits in bits 8-15 (SetTimer0 stores it shifted left by 8), so one step
+            // adds 0x100; the low 16 bits wrap without carrying into the upper half.
             uint vcount = array[5] & 0xFFFF;
             uint timer0 = array[5] & 0xFFFF0000;
-            vcount = (vcount + 1) & 0xFFFF;
+            vcount = (vcount + 0x100) & 0xFFFF;
             array[5] = vcount | timer0;
         }
 
