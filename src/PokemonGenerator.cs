@@ -1271,14 +1271,14 @@ namespace _5genSearch {
             gen.Name = _generateParam.PokeName;
             gen.PID = (uint)calcLcg.Next ();
             gen.PID ^= 0x10000;
-            if ( ShinyCheck (gen.PID) ) gen.PID ^= 10000000;
+            if ( ShinyCheck (gen.PID) ) gen.PID ^= 0x10000000;
             for ( int i = 0; i < GetShinyRecalc (); i++ ) {
                 if ( ShinyCheck (gen.PID) ) {
                     break;
                 } else {
                     gen.PID = (uint)calcLcg.Next ();
                     gen.PID ^= 0x10000;
-                    if ( ShinyCheck (gen.PID) ) gen.PID ^= 10000000;
+                    if ( ShinyCheck (gen.PID) ) gen.PID ^= 0x10000000;
                 }
             }
             gen.Nature = (Nature)((calcLcg.Next() * 25) >> 32);
@@ -1319,7 +1319,7 @@ namespace _5genSearch {
         private uint NoShinyPID ( uint pid ) {
             pid ^= 0x10000;
             if ( ShinyCheck (pid) ) {
-                pid ^= 10000000;
+                pid ^= 0x10000000;
             }
             return pid;
         }
@@ -1342,13 +1342,19 @@ namespace _5genSearch {
                 case GeneratePattern.ShakeGrass:
                 case GeneratePattern.Surf:
                 case GeneratePattern.Fishing:
+                case GeneratePattern.Bubble:
+                case GeneratePattern.BubbleFishing:
                 case GeneratePattern.Mass:
                 case GeneratePattern.DustCloud:
                 case GeneratePattern.FlyingShadow:
                 case GeneratePattern.NormalStationary:
+                case GeneratePattern.ForcedGenderStationary:
                 case GeneratePattern.NoShinyStationary:
                 case GeneratePattern.ShinyLockStationary:
                 case GeneratePattern.Gift:
+                case GeneratePattern.ForcedGenderGift:
+                case GeneratePattern.NoShinyGift:
+                case GeneratePattern.ShinyLockGift:
                 case GeneratePattern.Roaming:
                 case GeneratePattern.HiddenGrotto:
                     return (int) _generateParam.Rom < 2 ? 0 : 2;

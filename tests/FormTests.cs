@@ -193,6 +193,41 @@ namespace _5genSearch.Tests
                     var rows = Run(d, "KOTEI_LISTVIEW", "KOTEI_CALC", grid);
                     Assert.Equal(31, rows.Length);
                     Assert.All(rows, r => Assert.Equal(gender, r[14]));
+
+                    // On B2 the IVs are the MT draws after the first two, as for every stationary
+                    // entry: the stats follow from them.
+                    ulong seed = 0x0123456789ABCDEF;
+                    var mt = new MT19937((uint)Util.Next(ref seed));
+                    mt.Next(2);
+                    uint[] ivs = Enumerable.Range(0, 6).Select(_ => mt.Next() >> 27).ToArray();
+                    uint level = d.Get<TextBoxEx>("KOTEI_LEVEL").ValueInt;
+                    Assert.All(rows, r => Assert.Equal(Pokemon.GetStats("ブルンゲル", level, Util.GetNature((string)r[7]), ivs).Select(v => (object)v), r.Skip(8).Take(6)));
+                }
+            }
+        }
+
+        [Fact]
+        public void NoShinyEntriesFlipBit28OfAShinyPid()
+        {
+            using (var d = new FormDriver())
+            {
+                d.Get<ComboBox>("ROMPROFILE_VERSION").SelectedIndex = 2;
+                d.Page(1);
+                var grid = d.Get<DataGridViewEx>("KOTEI_DGV");
+                d.Get<TextBoxEx>("KOTEI_INITSEED").Value = 0x0123456789ABCDEF;
+                d.Get<TextBoxEx>("KOTEI_CALCRANGE_MAX").Value = 5;
+                foreach (var (category, species) in new[] { ("禁止伝説", "ゼクロム"), ("NPCから貰えるポケモン", "シキジカ") })
+                {
+                    d.Get<ComboBox>("KOTEI_BUNRUI").SelectedItem = category;
+                    d.Get<ComboBox>("KOTEI_SYUZOKU").SelectedItem = species;
+                    d.Get<TextBoxEx>("ROMPROFILE_TID").Value = 0;
+                    uint pid = System.Convert.ToUInt32((string)Run(d, "KOTEI_LISTVIEW", "KOTEI_CALC", grid)[3][5], 16);
+
+                    // With this TID the PID of frame 3 would be shiny: bit 28 is flipped instead.
+                    d.Get<TextBoxEx>("ROMPROFILE_TID").Value = (pid ^ pid >> 16) & 0xFFFF;
+                    var row = Run(d, "KOTEI_LISTVIEW", "KOTEI_CALC", grid)[3];
+                    Assert.Equal((pid ^ 0x10000000).ToString("X8"), row[5]);
+                    Assert.Equal(" ", row[2]);
                 }
             }
         }
