@@ -453,8 +453,8 @@ namespace _5genSearch {
         /// </summary>
         /// <param name="lcg"></param>
         /// <returns></returns>
-        private uint GenLid ( LCG64 lcg ) {
-            uint gRatio = (uint)Pokemon.GetGenderRatio (_generateParam.PokeName);
+        private uint GenLid ( LCG64 lcg, string name ) {
+            uint gRatio = (uint)Pokemon.GetGenderRatio (name);
             uint lRatio = gRatio - 1;
             // 性別値を求める
             uint lid = (uint)lcg.Next ();
@@ -489,7 +489,7 @@ namespace _5genSearch {
             GenderRatio gRatio = Pokemon.GetGenderRatio (generateResult.Name);
             if (cute && gRatio != GenderRatio.Genderless && gRatio != GenderRatio.FemaleOnly && gRatio != 0) {
                 Console.WriteLine(gRatio);
-                return ((uint)lcg.Next () & 0xffffff00) | (GenLid (lcg));
+                return ((uint)lcg.Next () & 0xffffff00) | (GenLid (lcg, generateResult.Name));
             } else {
                 return (uint)lcg.Next ();
             }
@@ -1100,7 +1100,7 @@ namespace _5genSearch {
             //メロメロ
             if ( _generateParam.Ability == "メロメロボディ" ) {
                 if ( ( GenRand (calcLcg) ) < 67 ) {
-                    last = GenLid (calcLcg);
+                    last = GenLid (calcLcg, gen.Name);
                 } else {
                     calcLcg.Next ();
                     last = (uint)calcLcg.Next () & 0xff;

@@ -256,6 +256,32 @@ namespace _5genSearch.Tests
         }
 
         [Fact]
+        public void CuteCharmGivesTheLeadsGenderByEachSlotSpecies()
+        {
+            using (var d = new FormDriver())
+            {
+                d.Get<ComboBox>("ROMPROFILE_VERSION").SelectedIndex = 2;
+                d.Page(3);
+                var grid = d.Get<DataGridViewEx>("YASEI_DGV");
+                d.Get<TextBoxEx>("YASEI_INITSEED").Value = 0x0123456789ABCDEF;
+                d.Get<TextBoxEx>("YASEI_CALCRANGE_MAX").Value = 99;
+                d.Get<ComboBox>("YASEI_FIRSTABILITY").SelectedItem = "メロメロボディ";
+                d.Get<ComboBox>("YASEI_FIRSTNATURE_GENDER").SelectedItem = "♀";
+
+                // A frame whose first draw (of 100) is below 67 takes the lead's gender, by the
+                // gender ratio of the slot's species.
+                var charmed = Run(d, "YASEI_LISTVIEW", "YASEI_CALC", grid).Where(r =>
+                {
+                    var lcg = new LCG64 { Seed = System.Convert.ToUInt64((string)r[1], 16) };
+                    var ratio = Pokemon.GetGenderRatio((string)r[3]);
+                    return (lcg.Next() * 100 >> 32) < 67 && ratio != GenderRatio.Genderless && ratio != GenderRatio.FemaleOnly && ratio != GenderRatio.MaleOnly;
+                }).ToArray();
+                Assert.True(charmed.Length >= 10);
+                Assert.All(charmed, r => Assert.Equal("♀", r[14]));
+            }
+        }
+
+        [Fact]
         public void WildCancelStopsALongList()
         {
             using (var d = new FormDriver())
