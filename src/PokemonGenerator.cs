@@ -970,6 +970,7 @@ namespace _5genSearch {
                 slotValue = GetSlot1 (GenRand (calcLcg));
                 var slotinfo = Map.GetSlot (_generateParam.Rom, _generateParam.MapType, _generateParam.MapIndex, slotValue);
                 gen.Name = slotinfo.Item1;
+                gen.Level = slotinfo.Item2;
                 calcLcg.Next ();
             }
             gen.PID = NormalPID (GenPid (calcLcg, gen, cute));
