@@ -110,6 +110,7 @@ public class EggGenerator
         this.nidobaru = nidobaru;
         this.kawarazu = kawarazu;
         this.masuda = masuda;
+        this.shinyCharm = shinyCharm;
     }
 
     public void SetVersion(ROM rom, CountryCode lang, NdsCode nds, uint tid, uint sid, bool shinyCharm = false)

@@ -70,6 +70,7 @@ namespace _5genSearch
             this.nidobaru = nidobaru;
             this.kawarazu = kawarazu;
             this.masuda = masuda;
+            this.shinyCharm = shinyCharm;
         }
         public void SetRomData(uint tid, uint sid, bool shinyCharm=false,bool link=false)
         {
