@@ -1,6 +1,7 @@
 using Microsoft.Win32.SafeHandles;
 using System;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace _5genSearch
@@ -163,7 +164,7 @@ namespace _5genSearch
                             SeedSearch((uint)YY, timer0, key ^ 0x2fff, (uint*)resultPtr.ToPointer(),mode,frameMin,frameMax);
                         });
                     }
-                    Console.WriteLine("Timer0: 0x{0:X3} VCount: 0x{1:X2}", timer0, VCount >> 8);
+                    Console.WriteLine("Timer0: 0x{0:X3} VCount: 0x{1:X2}", timer0, (VCount >> 8) + 1);
                     // VCount is stored already shifted left by 8, so adding 1 << 8 raises the
                     // logged VCount >> 8 by one. The next timer0 overwrites data[21] from its own
                     // GetVcount value.
@@ -420,12 +421,12 @@ namespace _5genSearch
                                             *(result + threadID * 16 + 6) = data[21] >> 8;
                                             *(result + threadID * 16 + 7) = advance;
                                             // All hit fields are written before the flag becomes
-                                            // 1. A stop set meanwhile leaves the flag at 2.
-                                            if (*writeTo == 2)
+                                            // 1, in one step from 0, so a stop set meanwhile
+                                            // leaves the flag at 2 and ends this thread.
+                                            if (Interlocked.CompareExchange(ref *(int*)writeTo, 1, 0) == 2)
                                             {
                                                 return;
                                             }
-                                            *writeTo = 1;
                                         }
                                     }
                                     // Every lane steps one LCG value per advance, so s[ll] stays
@@ -489,11 +490,10 @@ namespace _5genSearch
                                             *(ulong*)(result + threadID * 16 + 4) = dd[ll];
                                             *(result + threadID * 16 + 6) = data[21] >> 8;
                                             *(result + threadID * 16 + 7) = advance;
-                                            if (*writeTo == 2)
+                                            if (Interlocked.CompareExchange(ref *(int*)writeTo, 1, 0) == 2)
                                             {
-                                                break;
+                                                return;
                                             }
-                                            *writeTo = 1;
                                         }
                                     }
                                     //16個1セットなので
@@ -543,11 +543,10 @@ namespace _5genSearch
                                             *(ulong*)(result + threadID * 16 + 4) = dd[ll];
                                             *(result + threadID * 16 + 6) = data[21] >> 8;
                                             *(result + threadID * 16 + 7) = advance;
-                                            if (*writeTo == 2)
+                                            if (Interlocked.CompareExchange(ref *(int*)writeTo, 1, 0) == 2)
                                             {
-                                                break;
+                                                return;
                                             }
-                                            *writeTo = 1;
                                         }
                                     } 
                                     for (int ll = 0; ll < bufferNum; ll++)
