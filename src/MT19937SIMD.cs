@@ -49,6 +49,15 @@ namespace _5genSearch
             Init(seed);
         }
 
+        /// <summary>
+        /// Frees the state and result blocks that the constructor allocated.
+        /// </summary>
+        ~MT19937SIMD()
+        {
+            Marshal.FreeHGlobal(_basePtr);
+            Marshal.FreeHGlobal(_resultBasePtr);
+        }
+
         public unsafe void Copy(MT19937 mt, uint index)
         {
             if (NativeMethods.CheckAVX2())

@@ -63,7 +63,7 @@ namespace _5genSearch
 		public unsafe void Sha1MtSeedSearch(IntPtr resultPtr, uint[] ivsList, uint mtStart, uint eggPattern = 0u)
 		{
 			// The list is copied into unmanaged memory so the native code gets a fixed pointer;
-			// the block is never freed here.
+			// both blocks are freed once every search has returned.
 			IntPtr ivsListPtr = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(uint)) * ivsList.Length);
 			for (int i = 0; i < ivsList.Length; i++)
 			{
@@ -124,6 +124,8 @@ namespace _5genSearch
 					}
 				}
 			}
+			Marshal.FreeCoTaskMem(ivsListPtr);
+			Marshal.FreeCoTaskMem(macPtr);
 			Console.WriteLine($"{DateTime.Now} 終了");
 		}
 
@@ -135,14 +137,16 @@ namespace _5genSearch
 				((int*)(void*)ivsListPtr)[i] = (int)ivsList[i];
 			}
 			// The 32-bit seed space is split into 1200 chunks; each task gets start =
-			// 2^32/1200*index and range 2^32/1200-1, e.g. 3579139 and 3579138.
+			// 2^32/1200*index and range 2^32/1200-1, e.g. 3579139 and 3579138; the last chunk's
+			// range runs on to 0xFFFFFFFF, so the 496 seeds left by the division are searched too.
 			int procC = 1200;
 			Parallel.For(0, procC, delegate(int sss)
 			{
 				// The thread id lets the native side tell tasks apart when writing into the shared
 				// result buffer.
-				NativeMethods.SearchIvsCode64((uint)(0x100000000L / procC * sss), (uint)(0x100000000L / procC - 1), result, (uint)sss, ivsListPtr, (uint)ivsList.Length, 1u);
+				NativeMethods.SearchIvsCode64((uint)(0x100000000L / procC * sss), (uint)(sss == procC - 1 ? 0xFFFFFFFFL - 0x100000000L / procC * sss : 0x100000000L / procC - 1), result, (uint)sss, ivsListPtr, (uint)ivsList.Length, 1u);
 			});
+			Marshal.FreeCoTaskMem(ivsListPtr);
 		}
 
 		public static unsafe void SearchIvs(IntPtr result, uint[] ivsList)
@@ -155,8 +159,9 @@ namespace _5genSearch
 			int procC = 1200;
 			Parallel.For(0, procC, delegate(int sss)
 			{
-				NativeMethods.SearchIvs64((uint)(0x100000000L / procC * sss), (uint)(0x100000000L / procC - 1), result, (uint)sss, ivsListPtr, 745u);
+				NativeMethods.SearchIvs64((uint)(0x100000000L / procC * sss), (uint)(sss == procC - 1 ? 0xFFFFFFFFL - 0x100000000L / procC * sss : 0x100000000L / procC - 1), result, (uint)sss, ivsListPtr, 745u);
 			});
+			Marshal.FreeCoTaskMem(ivsListPtr);
 		}
 	}
 }
