@@ -293,6 +293,9 @@ namespace _5genSearch
         /// </summary>
         private void locCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Only a fixed category without species disables the list, so every refill starts
+            // from an enabled one.
+            KIDOU_SYUZOKU.Enabled = true;
             switch (KIDOU_BUNRUI.Text)
             {
                 case "彗星の欠片":

@@ -185,7 +185,13 @@ namespace _5genSearch.Tests
             var boot = IvBoot(GeneratePattern.Grass, null, 3);
             using (var f = Start(ROM.B1JP, 0xC79, 0xC79))
             {
+                // A fixed category without species disables the species list; a wild one enables
+                // it again.
+                Select(f, "KIDOU_BUNRUI", "固定");
+                Select(f, "KIDOU_SEISOKUTI", "ハイリンク");
+                Assert.False(f.Get<ComboBox>("KIDOU_SYUZOKU").Enabled);
                 Select(f, "KIDOU_BUNRUI", "草むら/洞窟");
+                Assert.True(f.Get<ComboBox>("KIDOU_SYUZOKU").Enabled);
                 f.Get<ComboBox>("KIDOU_SEISOKUTI").SelectedIndex = 0;
                 Select(f, "KIDOU_SYUZOKU", boot.Pokemon.Name);
                 Set(f, ("KIDOU_FRAMEMIN", 3), ("KIDOU_FRAMEMAX", 3));
