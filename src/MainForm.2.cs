@@ -328,18 +328,18 @@ namespace _5genSearch
                       }
                     }
                   }
-                  // When no frame matches, the inner loop over the 1200 records is left entirely,
-                  // so the remaining records wait for the next pass of the outer loop.
+                  // When no frame matches, the record is handed back (a state of 2 is kept) and the
+                  // scan goes on with the next record.
                   bool flag10 = !found;
                   if (flag10)
                   {
                     bool flag8 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) == 2U;
                     if (flag8)
-                      break;
+                      continue;
                     else
                     {
                       *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) = 0U;
-                      break;
+                      continue;
                     }
                   }
                   else

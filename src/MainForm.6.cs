@@ -303,6 +303,13 @@ namespace _5genSearch {
               uint koyanakaF = 0;
               uint koyasotoF = 0;
               if (EggSearchParam.Mode == 2) {
+                // The egg of this seed and frame gives the IVs; the shiny mark is that of the
+                // frame's PID, which the search matched.
+                eggGen.SetSeed(seed);
+                eggGen.Generate(frame, gen, true);
+                uint framePid = eggGen.BW2PidGen(temp, EggSearchParam.ChildAbility);
+                uint frameSv = (framePid ^ (framePid >> 16) ^ EggSearchParam.Tid ^ EggSearchParam.Sid) & 0xFFFF;
+                gen.Shiny = frameSv == 0 ? 2u : frameSv < 8 ? 1u : 0u;
                 if (EggSearchParam.Fukaprp) {
                   eggGen.BW2PidGen(temp, EggSearchParam.ChildAbility);
                   ulong backSeed = seed;
@@ -338,9 +345,6 @@ namespace _5genSearch {
                   continue;
                 }
               } else {
-                // In this branch gen is filled by Generate, but in mode 2 gen is never
-                // regenerated. The IVs and shiny mark read below then come from whatever gen last
-                // held.
                 eggGen.SetSeed(seed);
                 eggGen.Generate(frame, gen, true);
                 if (EggSearchParam.Rom < ROM.B2JP && EggSearchParam.Fukaprp) {

@@ -290,6 +290,65 @@ namespace _5genSearch.Tests
 
                 Assert.Single(rows);
                 Assert.Equal(boot, Cells(rows[0], 0, 10));
+                // The row shows that frame's egg and the mark of its PID.
+                Assert.Equal("◆ " + string.Join(" ", egg.Ivs), Cells(rows[0], 14, 20));
+            }
+        }
+
+        [Fact]
+        public unsafe void IvReaderShowsAHitAfterRecordsWithoutAMatchingFrame()
+        {
+            // Three boots at 12:34 that the native search has handed over at once: at frame 5 the
+            // first two have another nature than the third.
+            var boots = Enumerable.Range(0, 60).Select(s => (S: (uint)s, Seed: Seed(ROM.B1JP, 0xC79, 12, 34, (uint)s))).ToArray();
+            Nature NatureOf(ulong seed)
+            {
+                ulong next = seed;
+                Util.Next(ref next);
+                var param = new GeneratorParam { GeneratePattern = GeneratePattern.NormalStationary, Ability = "シンクロ", Rom = ROM.B1JP, PokeName = "タマゲタケ", InitSeed = seed, Offset = CalcOffset.Calc(next, false, true, true, false) };
+                return new PokemonGenerator(param).Generate(5, null, false).Nature;
+            }
+            var hit = boots[56];
+            var misses = boots.Where(b => NatureOf(b.Seed) != NatureOf(hit.Seed)).Take(2).ToArray();
+            using (var f = Start(ROM.B1JP, 0xC79, 0xC79))
+            {
+                IvsSearchParam.SearchType = GeneratePattern.NormalStationary;
+                IvsSearchParam.PokeName = "タマゲタケ";
+                IvsSearchParam.Rom = ROM.B1JP;
+                IvsSearchParam.MinFrame = IvsSearchParam.MaxFrame = 5;
+                IvsSearchParam.Nature = NatureOf(hit.Seed);
+                IvsSearchParam.Gender = Gender.Genderless;
+                IvsSearchParam.Ability = IvsSearchParam.HiddenPowerType = "-";
+                IvsSearchParam.HiddenPowerMin = 0;
+                IvsSearchParam.EnabledShiny = 0;
+                IvsSearchParam.Sync = IvsSearchParam.Link = IvsSearchParam.ShinyCharm = IvsSearchParam.Npoke = false;
+                var buffer = (uint*)((System.IntPtr)typeof(MainForm).GetField("IvsCalcPtr", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f.Form)).ToPointer();
+                var records = misses.Append(hit).ToArray();
+                for (int i = 0; i < 1200 * 16; i++)
+                {
+                    buffer[i] = 0;
+                }
+                for (int i = 0; i < records.Length; i++)
+                {
+                    uint* slot = buffer + 16 * i;
+                    slot[1] = 11 + 100 + 1300;
+                    slot[2] = 12 + 34 * 24 + records[i].S * 1440;
+                    slot[3] = 0xC79;
+                    slot[4] = (uint)records[i].Seed;
+                    slot[5] = (uint)(records[i].Seed >> 32);
+                    slot[6] = 0x60;
+                    slot[0] = 1;
+                }
+
+                // The reader is asked to stop at once: it makes one more pass over the records.
+                var worker = f.Get<BackgroundWorker>("IvsBGWorker");
+                worker.RunWorkerAsync();
+                worker.CancelAsync();
+                Assert.True(FormDriver.WaitFor(() => !worker.IsBusy));
+
+                var rows = f.Get<DataGridView>("KIDOU_DGV").Rows.Cast<DataGridViewRow>().ToArray();
+                Assert.Single(rows);
+                Assert.Equal($"{hit.Seed:X16} 2011 1 1 12 34 {hit.S} 60 C79 {Seed32(hit.Seed):X8} 5", Cells(rows[0], 0, 10));
             }
         }
 
