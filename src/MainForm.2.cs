@@ -227,8 +227,9 @@ namespace _5genSearch
           {
             // Each result record in the shared buffer is 16 uints wide, and the buffer holds 1200
             // records. Word 0 is the record state, words 4 and 5 the low and high halves of the
-            // initial seed, words 8 and 9 progress counts, and word 10 the packed IVs.
-            itersum += (long)(*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 8))) | *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 9))));
+            // initial seed, words 8 and 9 the low and high halves of the progress count, and word
+            // 10 the packed IVs.
+            itersum += (long)(*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 8))) | (ulong)*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 9))) << 32);
             // Only a record whose state word is 1 is evaluated. Writing 0 back hands the slot back
             // to the producer; a state of 2 is never reset here.
             bool flag1 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) == 1U;

@@ -134,9 +134,9 @@ namespace _5genSearch
 								Util.Next(ref seed3);
 								var val = Util.GetCryHz(seed3 >> 32);
 								bool flg = false;
-								// Cry mode stops once t + j reaches max. Needle mode uses <= max
-								// instead.
-								if ((t + j) >= max)
+								// As in needle mode, the whole sequence has to fit at or below
+								// max.
+								if ((t + j) > max)
 								{
 									break;
 								}
@@ -147,8 +147,8 @@ namespace _5genSearch
 								else
 								{
 									// 0 ("同") accepts a pitch within 100 of the previous one in
-									// either direction. 1 ("高") needs a strictly higher pitch. Any
-									// other value needs a strictly lower one.
+									// either direction. 1 ("高") needs a strictly higher pitch and 2
+									// ("低") a strictly lower one; an unknown entry matches nothing.
 									if (input[j - 1] == 0)
 									{
 										if (pre == val)
@@ -177,7 +177,7 @@ namespace _5genSearch
 											pre = val;
 											flg = true;
 										}
-									} else
+									} else if (input[j - 1] == 2)
 									{
 										if (pre > val)
 										{

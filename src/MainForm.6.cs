@@ -284,8 +284,8 @@ namespace _5genSearch {
           for (int i = 0; i < 1200; i++) {
             // Each result slot in EggCalcPtr is 16 uints wide: word 0 is the state (1 means a hit
             // waiting to be shown, 2 is kept, anything else is reset to 0 once handled). Words 8
-            // and 9 are OR-ed into a per-pass progress count for the 1200 slots.
-            count += *((uint*)EggCalcPtr + 16 * i + 8) | *((uint*)EggCalcPtr + 16 * i + 9);
+            // and 9 are the low and high halves of a count, summed per pass for the 1200 slots.
+            count += *((uint*)EggCalcPtr + 16 * i + 8) | (long)*((uint*)EggCalcPtr + 16 * i + 9) << 32;
             if (*((int*)EggCalcPtr + 16 * i) == 1) {
               // The 64-bit seed is stored as two uints, low half in word 4 and high half in word
               // 5. Example: words 0x65AD519E and 0x581CE8DB give 0x581CE8DB65AD519E.

@@ -635,7 +635,7 @@ namespace _5genSearch
                 EggBGWorker.CancelAsync();
                 this.Invoke((Action)(() =>
                 {
-                    if (!DateCancelCheck()) { EggSearchProgCounter = 1000; KIDOU_PROGRESS.Value = 1000; }
+                    if (!EggCancelCheck()) { EggSearchProgCounter = 1000; KIDOU_PROGRESS.Value = 1000; }
                     LogLabel.Text = string.Format("{0} 終了.", DateTime.Now);
                     //Cancelボタンの初期化
                     searchSettings[0].SearchEnabled = true;
@@ -1067,6 +1067,7 @@ namespace _5genSearch
         private void EggCancel() { PtrCancel(EggCalcPtr); }
         private unsafe bool IvsCancelCheck() { return *(uint*)IvsCalcPtr == 2; }
         private unsafe bool DateCancelCheck() { return *(uint*)DateCalcPtr == 2; }
+        private unsafe bool EggCancelCheck() { return *(uint*)EggCalcPtr == 2; }
 
         /// <summary>日付と時刻の入力欄 (SearchSetting.DateRange の順)</summary>
         private TextBoxEx[] DateBoxes => new TextBoxEx[] { YY1, MM1, DD1, YY2, MM2, DD2, hh1, hh2, mm_1, mm_2, ss1, ss2 };
@@ -1110,7 +1111,7 @@ namespace _5genSearch
                     for (int i = 0; i < SlotCount; i++)
                     {
                         uint* slot = (uint*)DateCalcPtr + 16 * i;
-                        count += slot[8] | slot[9];
+                        count += slot[8] | (long)slot[9] << 32;
                         if (slot[0] != 1)
                         {
                             continue;

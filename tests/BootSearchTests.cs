@@ -370,8 +370,7 @@ namespace _5genSearch.Tests
                 Cancel(f, "IvsBGWorker");
                 Assert.InRange(f.Get<ProgressBar>("KIDOU_PROGRESS").Value, 0, 999);
 
-                // The egg search's end checks the seed search's slots (DateCancelCheck), so its
-                // bar is set to 1000 even after a cancel: only the buttons are checked here.
+                // Only the buttons are checked here.
                 Select(f, "KIDOU_BUNRUI", "孵化");
                 Cancel(f, "EggBGWorker");
             }
