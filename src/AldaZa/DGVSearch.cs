@@ -99,16 +99,20 @@ namespace AldaZa
                     int rowshowMax = DGVEx.Height / DGVEx.RowTemplate.Height / 2 - 1;
                     int rowShow = 0;
                     int jump = 0; //中央にくるように飛ばす
-                    while (rowShow < rowshowMax)
+                    int top = rIndex;
+                    while (rowShow < rowshowMax && rIndex - jump > 0)
                     {
                         jump++;
-                        if (DGVEx.Rows[Math.Max(0, rIndex - jump)].Visible)
+                        if (DGVEx.Rows[rIndex - jump].Visible)
+                        {
                             rowShow++;
+                            top = rIndex - jump;
+                        }
                     }
 
                     // The loop counts only visible rows above the match, so hidden children do not
-                    // shift the centring. Math.Max stops at row 0.
-                    DGVEx.FirstDisplayedScrollingRowIndex = Math.Max(0, rIndex - jump - 1);
+                    // shift the centring. It stops at row 0; top is the last visible row counted.
+                    DGVEx.FirstDisplayedScrollingRowIndex = top;
                     return;
                 }
             }
@@ -153,14 +157,18 @@ namespace AldaZa
                     int rowshowMax = DGVEx.Height / DGVEx.RowTemplate.Height / 2 - 1;
                     int rowShow = 0;
                     int jump = 0; //中央にくるように飛ばす
-                    while (rowShow < rowshowMax)
+                    int top = rIndex;
+                    while (rowShow < rowshowMax && rIndex - jump > 0)
                     {
                         jump++;
-                        if (DGVEx.Rows[Math.Max(0, rIndex - jump)].Visible)
+                        if (DGVEx.Rows[rIndex - jump].Visible)
+                        {
                             rowShow++;
+                            top = rIndex - jump;
+                        }
                     }
 
-                    DGVEx.FirstDisplayedScrollingRowIndex = Math.Max(0, rIndex - jump - 1);
+                    DGVEx.FirstDisplayedScrollingRowIndex = top;
                     return;
                 }
             }
