@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using AldaZa;
@@ -7,7 +8,7 @@ using Xunit;
 namespace _5genSearch.Tests
 {
     /// <summary>
-    /// The extended grid on its own: the search dialog's scrolling.
+    /// The extended grid on its own: the search dialog's scrolling and the accordion groups' flags.
     /// </summary>
     public class GridTests
     {
@@ -54,6 +55,33 @@ namespace _5genSearch.Tests
                 {
                     search.Close();
                 }
+            }
+        }
+
+        [Fact]
+        public void RemovingARowShiftsTheGroupFlagsWithTheirRows()
+        {
+            using (var form = new Form())
+            {
+                var grid = new DataGridViewEx();
+                grid.Columns.Add("A", "A");
+                for (int i = 0; i < 10; i++)
+                {
+                    grid.Rows.Add("r" + i);
+                }
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows[4].SetAccordionRows(2);
+                grid.CurrentCell = grid[0, 4];
+                FormDriver.Raise(grid, "OnDoubleClick", EventArgs.Empty);
+
+                // Row 1 goes: the header is now row 3, its open children rows 4 and 5.
+                grid.Rows.RemoveAt(1);
+
+                Assert.Equal(new[] { false, false, false, false, true, true, false, false, false }, (List<bool>)Private(grid, "indexlist"));
+                Assert.Equal(new[] { 0, 0, 0, 4, 4, 4, 0, 0, 0 }, (List<int>)Private(grid, "expandlist"));
+                Assert.True(grid.Rows[5].IsAccordionRow());
+                Assert.False(grid.IsAccordionRow(6));
             }
         }
 

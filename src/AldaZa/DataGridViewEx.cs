@@ -394,6 +394,19 @@ namespace AldaZa
                     }
                 }
             }
+            // Drop the removed rows' entries (those the lists hold), so later entries move up with
+            // their rows, and lower the markers of headers after the removed rows to match.
+            if (e.RowIndex < indexlist.Count)
+            {
+                int count = Math.Min(e.RowCount, indexlist.Count - e.RowIndex);
+                indexlist.RemoveRange(e.RowIndex, count);
+                expandlist.RemoveRange(e.RowIndex, count);
+            }
+            for (int i = 0; i < expandlist.Count; i++)
+            {
+                if (expandlist[i] > e.RowIndex + e.RowCount)
+                    expandlist[i] -= e.RowCount;
+            }
             base.OnRowsRemoved(e);
         }
 
