@@ -615,13 +615,13 @@ namespace AldaZa
                         //選択列が新規行の場合は最初からやり直すための例外処理
                         try
                         {
-                            CurrentCell = this[hti.ColumnIndex, hti.RowIndex];
+                            CurrentCell = this[Math.Max(0, hti.ColumnIndex), hti.RowIndex];
                         }
                         catch
                         {
                         }
 
-                        this[hti.ColumnIndex, hti.RowIndex].Selected = true;
+                        this[Math.Max(0, hti.ColumnIndex), hti.RowIndex].Selected = true;
                         return;
                     }
                     // それ以外
@@ -655,7 +655,7 @@ namespace AldaZa
                                 //選択列が新規行の場合は最初からやり直すための例外処理
                                 try
                                 {
-                                    CurrentCell = this[hti.ColumnIndex, hti.RowIndex];
+                                    CurrentCell = this[Math.Max(0, hti.ColumnIndex), hti.RowIndex];
                                 }
                                 catch
                                 {
