@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace _5genSearch
@@ -109,7 +110,11 @@ namespace _5genSearch
                                 *(ulong*)(writeTo + 4) = seed;
                                 *(writeTo + 6) = data[21] >> 8;
                                 *(writeTo + 7) = 0;
-                                *writeTo = 1;
+                                // 0から1へ一度に変える。その間に2 (停止) が来ていれば止める
+                                if (Interlocked.CompareExchange(ref *(int*)writeTo, 1, 0) == 2)
+                                {
+                                    return;
+                                }
                             }
                             *(ulong*)(writeTo + 8) += 1;
                         }
