@@ -203,8 +203,8 @@ public class EggGenerator
         {
             // Top bit of the draw picks between the two species variants; nidobaru 1 or 2 says
             // which bit value gives the female.
-            uint num = (uint)(baseLcg.Next() >> 31);
-            if ((num == 0 && nidobaru == 1) || (num == 1 && nidobaru == 2))
+            uint speciesBit = (uint)(baseLcg.Next() >> 31);
+            if ((speciesBit == 0 && nidobaru == 1) || (speciesBit == 1 && nidobaru == 2))
             {
                 gen.Name = "ニドラン♀";
             }
@@ -241,40 +241,40 @@ public class EggGenerator
         }
         // Draw below 2 of 5 (40%) blocks the hidden-ability result; the value is consumed either
         // way.
-        bool flag = baseLcg.Next() * 5 >> 32 >= 2;
+        bool hiddenAbilityAllowed = baseLcg.Next() * 5 >> 32 >= 2;
         if (oyaType == OyaType.METAMON)
         {
             // This pairing mode consumes one extra draw here, shifting everything after it by one
             // step.
             baseLcg.Next();
         }
-        int num2 = 0;
-        int num3 = 0;
-        int num4 = 0;
+        int inheritedCount = 0;
+        int inheritedSlots = 0;
+        int secondParentSlots = 0;
         // Picks three distinct stat slots; repeat picks still consume two draws each, so the loop
         // length varies with the seed.
-        while (num2 < 3)
+        while (inheritedCount < 3)
         {
-            int num5 = 1 << (int)(baseLcg.Next() * 6 >> 32);
-            int num6 = (int)(baseLcg.Next() >> 31);
-            if ((num5 & num3) == 0)
+            int slotBit = 1 << (int)(baseLcg.Next() * 6 >> 32);
+            int parentPick = (int)(baseLcg.Next() >> 31);
+            if ((slotBit & inheritedSlots) == 0)
             {
-                num3 |= num5;
+                inheritedSlots |= slotBit;
                 // Bit set means that slot copies from the second parent array, clear means the
                 // first.
-                num4 |= num5 * num6;
-                num2++;
+                secondParentSlots |= slotBit * parentPick;
+                inheritedCount++;
             }
         }
-        uint num7 = tid ^ sid;
+        uint tsv = tid ^ sid;
         if (masuda)
         {
             // Up to six PID rolls, stopping early once one falls within the shiny window of 8.
             for (int i = 0; i < 6; i++)
             {
                 gen.PID = (uint)(baseLcg.Next() * uint.MaxValue >> 32);
-                uint num8 = (gen.PID ^ (gen.PID >> 16)) & 0xFFFF;
-                if ((num7 ^ num8) <= 7)
+                uint rollShinyValue = (gen.PID ^ (gen.PID >> 16)) & 0xFFFF;
+                if ((tsv ^ rollShinyValue) <= 7)
                 {
                     break;
                 }
@@ -284,14 +284,13 @@ public class EggGenerator
         {
             gen.PID = (uint)(baseLcg.Next() * uint.MaxValue >> 32);
         }
-        uint num9 = num7;
         // Shiny value 2 is an exact match, 1 differs only in the low three bits.
-        uint num10 = ((gen.PID & 0xFFFF) ^ (gen.PID >> 16)) & 0xFFFFu;
-        if ((num9 ^ num10) == 0)
+        uint pidShinyValue = ((gen.PID & 0xFFFF) ^ (gen.PID >> 16)) & 0xFFFFu;
+        if ((tsv ^ pidShinyValue) == 0)
         {
             gen.Shiny = 2u;
         }
-        else if ((num9 ^ num10) < 8)
+        else if ((tsv ^ pidShinyValue) < 8)
         {
             gen.Shiny = 1u;
         }
@@ -299,12 +298,12 @@ public class EggGenerator
         {
             gen.Shiny = 0u;
         }
-        uint num11 = (gen.PID >> 16) & 1u;
-        if (flag && oyaType == OyaType.MESUYUME)
+        uint abilityBit = (gen.PID >> 16) & 1u;
+        if (hiddenAbilityAllowed && oyaType == OyaType.MESUYUME)
         {
             gen.Ability = "プリズムアーマー";
         }
-        else if (num11 == 0)
+        else if (abilityBit == 0)
         {
             gen.Ability = "ちからのつるぎ";
         }
@@ -323,9 +322,9 @@ public class EggGenerator
             gen.D = 32u;
             gen.S = 32u;
         }
-        if ((num3 & 1) != 0)
+        if ((inheritedSlots & 1) != 0)
         {
-            if ((num4 & 1) != 0)
+            if ((secondParentSlots & 1) != 0)
             {
                 gen.H = oyaFIvs[0];
             }
@@ -334,9 +333,9 @@ public class EggGenerator
                 gen.H = oyaMIvs[0];
             }
         }
-        if ((num3 & 2) != 0)
+        if ((inheritedSlots & 2) != 0)
         {
-            if ((num4 & 2) != 0)
+            if ((secondParentSlots & 2) != 0)
             {
                 gen.A = oyaFIvs[1];
             }
@@ -345,9 +344,9 @@ public class EggGenerator
                 gen.A = oyaMIvs[1];
             }
         }
-        if ((num3 & 4) != 0)
+        if ((inheritedSlots & 4) != 0)
         {
-            if ((num4 & 4) != 0)
+            if ((secondParentSlots & 4) != 0)
             {
                 gen.B = oyaFIvs[2];
             }
@@ -356,9 +355,9 @@ public class EggGenerator
                 gen.B = oyaMIvs[2];
             }
         }
-        if ((num3 & 8) != 0)
+        if ((inheritedSlots & 8) != 0)
         {
-            if ((num4 & 8) != 0)
+            if ((secondParentSlots & 8) != 0)
             {
                 gen.C = oyaFIvs[3];
             }
@@ -367,9 +366,9 @@ public class EggGenerator
                 gen.C = oyaMIvs[3];
             }
         }
-        if ((num3 & 0x10) != 0)
+        if ((inheritedSlots & 0x10) != 0)
         {
-            if ((num4 & 0x10) != 0)
+            if ((secondParentSlots & 0x10) != 0)
             {
                 gen.D = oyaFIvs[4];
             }
@@ -378,9 +377,9 @@ public class EggGenerator
                 gen.D = oyaMIvs[4];
             }
         }
-        if ((num3 & 0x20) != 0)
+        if ((inheritedSlots & 0x20) != 0)
         {
-            if ((num4 & 0x20) != 0)
+            if ((secondParentSlots & 0x20) != 0)
             {
                 gen.S = oyaFIvs[5];
             }
@@ -403,15 +402,15 @@ public class EggGenerator
             gen = new GenerateResult();
         }
         gen.Enabled = true;
-        uint num = bw2MT.Next(1u);
-        uint num2 = bw2MT.Next(1u);
+        uint seedHigh = bw2MT.Next(1u);
+        uint seedLow = bw2MT.Next(1u);
         // Two 32-bit MT outputs form the 64-bit seed, first as the high half.
-        ulong num3 = ((ulong)num << 32) + num2;
-        gen.seed = num3;
+        ulong seed = ((ulong)seedHigh << 32) + seedLow;
+        gen.seed = seed;
         if (nidobaru != 0)
         {
-            uint num4 = (uint)(Util.Next(ref num3) >> 31);
-            if ((num4 == 0 && nidobaru == 1) || (num4 == 1 && nidobaru == 2))
+            uint speciesBit = (uint)(Util.Next(ref seed) >> 31);
+            if ((speciesBit == 0 && nidobaru == 1) || (speciesBit == 1 && nidobaru == 2))
             {
                 gen.Name = "ニドラン♀";
             }
@@ -440,7 +439,7 @@ public class EggGenerator
         {
             gen.Name = "カイオーガ";
         }
-        gen.Nature = (Nature)(int)(Util.Next(ref num3) * 25 >> 32);
+        gen.Nature = (Nature)(int)(Util.Next(ref seed) * 25 >> 32);
         if (kawarazu)
         {
             // Unlike BW1Gen, no draw is spent here; the flag is set outright.
@@ -448,49 +447,49 @@ public class EggGenerator
         }
         // Ability roll in 0..99; the thresholds below give 20%, 80% or 60/20/20 splits per pairing
         // mode.
-        uint num5 = (uint)(Util.Next(ref num3) * 100 >> 32);
-        uint num6 = 0u;
+        uint abilityRoll = (uint)(Util.Next(ref seed) * 100 >> 32);
+        uint abilityIndex = 0u;
         if (oyaType == OyaType.METAMON)
         {
             // This pairing mode spends one more draw to choose ability 0 or 1 by a coin flip.
-            num6 = (uint)(Util.Next(ref num3) >> 31);
+            abilityIndex = (uint)(Util.Next(ref seed) >> 31);
         }
         else if (oyaType == OyaType.MESUTOKUSEI1)
         {
-            if (num5 >= 80)
+            if (abilityRoll >= 80)
             {
-                num6 = 1u;
+                abilityIndex = 1u;
             }
         }
         else if (oyaType == OyaType.MESUTOKUSEI2)
         {
-            if (num5 >= 20)
+            if (abilityRoll >= 20)
             {
-                num6 = 1u;
+                abilityIndex = 1u;
             }
         }
         else if (oyaType == OyaType.MESUYUME)
         {
-            if (num5 >= 40)
+            if (abilityRoll >= 40)
             {
-                num6 = 2u;
+                abilityIndex = 2u;
             }
-            else if (num5 >= 20)
+            else if (abilityRoll >= 20)
             {
-                num6 = 1u;
+                abilityIndex = 1u;
             }
         }
         else
         {
-            num6 = 3u;
+            abilityIndex = 3u;
         }
-        if (num6 == 2)
+        if (abilityIndex == 2)
         {
             gen.Ability = "プリズムアーマー";
         }
-        else if (num6 < 2)
+        else if (abilityIndex < 2)
         {
-            if (num6 == 0)
+            if (abilityIndex == 0)
             {
                 gen.Ability = "ちからのつるぎ";
             }
@@ -503,49 +502,49 @@ public class EggGenerator
         {
             gen.Ability = "メタルプロテクト";
         }
-        int num7 = 0;
-        int num8 = 0;
-        int num9 = 0;
-        while (num7 < 3)
+        int inheritedCount = 0;
+        int inheritedSlots = 0;
+        int secondParentSlots = 0;
+        while (inheritedCount < 3)
         {
-            int num10 = 1 << (int)(Util.Next(ref num3) * 6 >> 32);
-            int num11 = (int)(Util.Next(ref num3) >> 31);
-            if ((num10 & num8) == 0)
+            int slotBit = 1 << (int)(Util.Next(ref seed) * 6 >> 32);
+            int parentPick = (int)(Util.Next(ref seed) >> 31);
+            if ((slotBit & inheritedSlots) == 0)
             {
-                num8 |= num10;
-                num9 |= num10 * num11;
-                num7++;
+                inheritedSlots |= slotBit;
+                secondParentSlots |= slotBit * parentPick;
+                inheritedCount++;
             }
         }
         // Random IVs are drawn only for slots not inherited, in H,A,B,C,D,S order, and are
         // overwritten by nothing below.
-        if ((num8 & 1) == 0)
+        if ((inheritedSlots & 1) == 0)
         {
-            gen.H = (uint)(Util.Next(ref num3) >> 27);
+            gen.H = (uint)(Util.Next(ref seed) >> 27);
         }
-        if ((num8 & 2) == 0)
+        if ((inheritedSlots & 2) == 0)
         {
-            gen.A = (uint)(Util.Next(ref num3) >> 27);
+            gen.A = (uint)(Util.Next(ref seed) >> 27);
         }
-        if ((num8 & 4) == 0)
+        if ((inheritedSlots & 4) == 0)
         {
-            gen.B = (uint)(Util.Next(ref num3) >> 27);
+            gen.B = (uint)(Util.Next(ref seed) >> 27);
         }
-        if ((num8 & 8) == 0)
+        if ((inheritedSlots & 8) == 0)
         {
-            gen.C = (uint)(Util.Next(ref num3) >> 27);
+            gen.C = (uint)(Util.Next(ref seed) >> 27);
         }
-        if ((num8 & 0x10) == 0)
+        if ((inheritedSlots & 0x10) == 0)
         {
-            gen.D = (uint)(Util.Next(ref num3) >> 27);
+            gen.D = (uint)(Util.Next(ref seed) >> 27);
         }
-        if ((num8 & 0x20) == 0)
+        if ((inheritedSlots & 0x20) == 0)
         {
-            gen.S = (uint)(Util.Next(ref num3) >> 27);
+            gen.S = (uint)(Util.Next(ref seed) >> 27);
         }
-        if ((num8 & 1) != 0)
+        if ((inheritedSlots & 1) != 0)
         {
-            if ((num9 & 1) != 0)
+            if ((secondParentSlots & 1) != 0)
             {
                 gen.H = oyaFIvs[0];
             }
@@ -554,9 +553,9 @@ public class EggGenerator
                 gen.H = oyaMIvs[0];
             }
         }
-        if ((num8 & 2) != 0)
+        if ((inheritedSlots & 2) != 0)
         {
-            if ((num9 & 2) != 0)
+            if ((secondParentSlots & 2) != 0)
             {
                 gen.A = oyaFIvs[1];
             }
@@ -565,9 +564,9 @@ public class EggGenerator
                 gen.A = oyaMIvs[1];
             }
         }
-        if ((num8 & 4) != 0)
+        if ((inheritedSlots & 4) != 0)
         {
-            if ((num9 & 4) != 0)
+            if ((secondParentSlots & 4) != 0)
             {
                 gen.B = oyaFIvs[2];
             }
@@ -576,9 +575,9 @@ public class EggGenerator
                 gen.B = oyaMIvs[2];
             }
         }
-        if ((num8 & 8) != 0)
+        if ((inheritedSlots & 8) != 0)
         {
-            if ((num9 & 8) != 0)
+            if ((secondParentSlots & 8) != 0)
             {
                 gen.C = oyaFIvs[3];
             }
@@ -587,9 +586,9 @@ public class EggGenerator
                 gen.C = oyaMIvs[3];
             }
         }
-        if ((num8 & 0x10) != 0)
+        if ((inheritedSlots & 0x10) != 0)
         {
-            if ((num9 & 0x10) != 0)
+            if ((secondParentSlots & 0x10) != 0)
             {
                 gen.D = oyaFIvs[4];
             }
@@ -598,9 +597,9 @@ public class EggGenerator
                 gen.D = oyaMIvs[4];
             }
         }
-        if ((num8 & 0x20) != 0)
+        if ((inheritedSlots & 0x20) != 0)
         {
-            if ((num9 & 0x20) != 0)
+            if ((secondParentSlots & 0x20) != 0)
             {
                 gen.S = oyaFIvs[5];
             }
@@ -626,28 +625,28 @@ public class EggGenerator
         {
             Util.Next(ref seed, 2L);
         }
-        int num = 1;
+        int rollCount = 1;
         if (masuda)
         {
-            num += 5;
+            rollCount += 5;
         }
         if (shinyCharm)
         {
-            num += 2;
+            rollCount += 2;
         }
         uint result = 0u;
-        uint num2 = tid ^ sid;
-        for (int i = 0; i < num; i++)
+        uint tsv = tid ^ sid;
+        for (int i = 0; i < rollCount; i++)
         {
             result = (uint)Util.Next(ref seed);
-            uint num3 = (result ^ (result >> 16)) & 0xFFFFu;
+            uint shinyValue = (result ^ (result >> 16)) & 0xFFFFu;
             // Forces the ability bit (bit 16) to match abilityID 0 or 1; the shiny check uses the
             // value from before this flip.
             if (abilityID <= 1 && abilityID != ((result >> 16) & 1))
             {
                 result ^= 65536u;
             }
-            if ((num2 ^ num3) <= 7)
+            if ((tsv ^ shinyValue) <= 7)
             {
                 break;
             }
@@ -674,14 +673,13 @@ public class EggGenerator
             baseMT.Next(n);
             return BW2Gen(baseMT, gen);
         }
-        uint seed2 = (uint)baseLcg.Next();
+        uint mtSeed = (uint)baseLcg.Next();
         // Skips the frames that CalcOffset gives for the current seed before adding n.
-        uint num = CalcOffset.Calc(baseLcg.Seed, false, true, true, false);
-        baseLcg.Next(num);
+        baseLcg.Next(CalcOffset.Calc(baseLcg.Seed, false, true, true, false));
         baseLcg.Next(n);
         if (genIv)
         {
-            baseMT.Init(seed2);
+            baseMT.Init(mtSeed);
             // The first seven MT outputs are discarded before the six IVs are taken, each the top
             // 5 bits (0..31).
             baseMT.Next(7u);
