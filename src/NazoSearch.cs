@@ -112,66 +112,66 @@ namespace _5genSearch
         public Tuple<bool, uint, uint, uint, uint> BW1Search(NdsCode nds, uint ivsCode1, uint ivsCode2, uint[] mac, bool oneiV)
         {
             Search = true;
-            bool item = false;
-            bool item2 = false;
-            uint item3 = 0u;
+            bool found1 = false;
+            bool found2 = false;
+            uint timer0Found2 = 0u;
             Sha1 sha = new Sha1();
-            MT19937 mT = new MT19937(0u);
+            MT19937 mt = new MT19937(0u);
             // The ROM and country given here are placeholders. Words 0 to 5 are overwritten in the
             // loops, and the date words are rewritten on each second.
-            uint[] array = sha.CalcArray(ROM.B1JP, CountryCode.JP, nds, mac, 0u, yy, mm, dd, h, m, 0u, key);
+            uint[] message = sha.CalcArray(ROM.B1JP, CountryCode.JP, nds, mac, 0u, yy, mm, dd, h, m, 0u, key);
             // nazo1 steps by 16, so nazo1min should share the intended low bits.
-            for (uint num = nazo1min; num <= nazo1max; num += 16)
+            for (uint nazo1 = nazo1min; nazo1 <= nazo1max; nazo1 += 16)
             {
                 // The other two values are fixed offsets from nazo1. For example, 1000 gives 1252
                 // and 1328.
-                uint num2 = num + 252;
-                uint num3 = num2 + 76;
-                array[0] = Util.ToLittleEndian(num);
-                array[1] = (array[2] = Util.ToLittleEndian(num2));
-                array[3] = (array[4] = Util.ToLittleEndian(num3));
-                for (uint num4 = vcmin; num4 <= vcmax; num4++)
+                uint nazo2 = nazo1 + 252;
+                uint nazo3 = nazo2 + 76;
+                message[0] = Util.ToLittleEndian(nazo1);
+                message[1] = (message[2] = Util.ToLittleEndian(nazo2));
+                message[3] = (message[4] = Util.ToLittleEndian(nazo3));
+                for (uint vcount = vcmin; vcount <= vcmax; vcount++)
                 {
-                    item = false;
-                    item2 = false;
-                    uint num5 = 0u;
-                    item3 = 0u;
-                    for (uint num6 = t0min; num6 <= t0max; num6++)
+                    found1 = false;
+                    found2 = false;
+                    uint timer0Found1 = 0u;
+                    timer0Found2 = 0u;
+                    for (uint timer0 = t0min; timer0 <= t0max; timer0++)
                     {
                         if (!Search)
                         {
                             return new Tuple<bool, uint, uint, uint, uint>(false, 0u, 0u, 0u, 0u);
                         }
                         // Timer0 goes in the low half and VCount in the high half of this word.
-                        array[5] = Util.ToLittleEndian(num6 | (num4 << 16));
-                        for (uint num7 = secmin; num7 <= secmax; num7++)
+                        message[5] = Util.ToLittleEndian(timer0 | (vcount << 16));
+                        for (uint second = secmin; second <= secmax; second++)
                         {
-                            sha.SetDateTime(array, nds, yy, mm, dd, h, m, num7);
-                            ulong hash = sha.CalcSHA1(array);
+                            sha.SetDateTime(message, nds, yy, mm, dd, h, m, second);
+                            ulong hash = sha.CalcSHA1(message);
                             uint seed = (uint)Util.Next(ref hash);
-                            mT.Init(seed);
+                            mt.Init(seed);
                             // Packs the top 5 bits of six consecutive draws into a 30-bit code,
                             // with the first draw in the lowest bits.
-                            uint num8 = (mT.Next() >> 27) | ((mT.Next() >> 27) << 5) | ((mT.Next() >> 27) << 10) | ((mT.Next() >> 27) << 15) | ((mT.Next() >> 27) << 20) | ((mT.Next() >> 27) << 25);
-                            if (num8 == ivsCode1)
+                            uint ivsCode = (mt.Next() >> 27) | ((mt.Next() >> 27) << 5) | ((mt.Next() >> 27) << 10) | ((mt.Next() >> 27) << 15) | ((mt.Next() >> 27) << 20) | ((mt.Next() >> 27) << 25);
+                            if (ivsCode == ivsCode1)
                             {
-                                num5 = num6;
-                                item = true;
+                                timer0Found1 = timer0;
+                                found1 = true;
                             }
                             // With oneiV, the second code counts as found on any candidate, so
                             // only ivsCode1 has to match.
-                            if (num8 == ivsCode2 || oneiV)
+                            if (ivsCode == ivsCode2 || oneiV)
                             {
-                                item3 = num6;
-                                item2 = true;
+                                timer0Found2 = timer0;
+                                found2 = true;
                             }
                         }
                     }
                     // When several Timer0 values match, the last one scanned is reported.
-                    if (item && item2)
+                    if (found1 && found2)
                     {
                         Search = false;
-                        return new Tuple<bool, uint, uint, uint, uint>(true, num, num4, num5, item3);
+                        return new Tuple<bool, uint, uint, uint, uint>(true, nazo1, vcount, timer0Found1, timer0Found2);
                     }
                 }
             }
@@ -181,25 +181,25 @@ namespace _5genSearch
         public Tuple<bool, uint, uint, uint, uint, uint, uint> BW2Search(NdsCode nds, uint ivsCode1, uint ivsCode2, uint[] mac, bool oneiV)
         {
             Search = true;
-            bool item = false;
-            bool item3 = false;
-            uint item4 = 0u;
+            bool found1 = false;
+            bool found2 = false;
+            uint timer0Found2 = 0u;
             Sha1 sha = new Sha1();
-            MT19937 mT = new MT19937(0u);
-            uint[] array = sha.CalcArray(ROM.B1JP, CountryCode.JP, nds, mac, 0u, yy, mm, dd, h, m, 0u, key);
+            MT19937 mt = new MT19937(0u);
+            uint[] message = sha.CalcArray(ROM.B1JP, CountryCode.JP, nds, mac, 0u, yy, mm, dd, h, m, 0u, key);
             // Here nazo3 steps by 16 while nazo2 and nazo1 step by 4, and the last two words are
             // nazo3 + 84.
-            for (uint num = nazo3min; num <= nazo3max; num += 16)
+            for (uint nazo3 = nazo3min; nazo3 <= nazo3max; nazo3 += 16)
             {
-                for (uint num2 = nazo2min; num2 <= nazo2max; num2 += 4)
+                for (uint nazo2 = nazo2min; nazo2 <= nazo2max; nazo2 += 4)
                 {
-                    for (uint num3 = nazo1min; num3 <= nazo1max; num3 += 4)
+                    for (uint nazo1 = nazo1min; nazo1 <= nazo1max; nazo1 += 4)
                     {
-                        array[0] = Util.ToLittleEndian(num3);
-                        array[1] = Util.ToLittleEndian(num2);
-                        array[2] = Util.ToLittleEndian(num);
-                        array[3] = (array[4] = Util.ToLittleEndian(num + 84));
-                        for (uint num4 = vcmin; num4 <= vcmax; num4++)
+                        message[0] = Util.ToLittleEndian(nazo1);
+                        message[1] = Util.ToLittleEndian(nazo2);
+                        message[2] = Util.ToLittleEndian(nazo3);
+                        message[3] = (message[4] = Util.ToLittleEndian(nazo3 + 84));
+                        for (uint vcount = vcmin; vcount <= vcmax; vcount++)
                         {
                             // The stop flag is checked per VCount here, so a cancel waits for one
                             // full Timer0 × second sweep.
@@ -207,39 +207,39 @@ namespace _5genSearch
                             {
                                 return new Tuple<bool, uint, uint, uint, uint, uint, uint>(false, 0u, 0u, 0u, 0u, 0u, 0u);
                             }
-                            item = false;
-                            item3 = false;
-                            uint num5 = 0u;
-                            item4 = 0u;
-                            for (uint num6 = t0min; num6 <= t0max; num6++)
+                            found1 = false;
+                            found2 = false;
+                            uint timer0Found1 = 0u;
+                            timer0Found2 = 0u;
+                            for (uint timer0 = t0min; timer0 <= t0max; timer0++)
                             {
-                                array[5] = Util.ToLittleEndian(num6 | (num4 << 16));
-                                for (uint num7 = secmin; num7 <= secmax; num7++)
+                                message[5] = Util.ToLittleEndian(timer0 | (vcount << 16));
+                                for (uint second = secmin; second <= secmax; second++)
                                 {
-                                    sha.SetDateTime(array, nds, yy, mm, dd, h, m, num7);
-                                    ulong hash = sha.CalcSHA1(array);
+                                    sha.SetDateTime(message, nds, yy, mm, dd, h, m, second);
+                                    ulong hash = sha.CalcSHA1(message);
                                     uint seed = (uint)Util.Next(ref hash);
-                                    mT.Init(seed);
+                                    mt.Init(seed);
                                     // These ROMs consume two draws before the six that form the IV
                                     // code.
-                                    mT.Next(2u);
-                                    uint num8 = (mT.Next() >> 27) | ((mT.Next() >> 27) << 5) | ((mT.Next() >> 27) << 10) | ((mT.Next() >> 27) << 15) | ((mT.Next() >> 27) << 20) | ((mT.Next() >> 27) << 25);
-                                    if (num8 == ivsCode1)
+                                    mt.Next(2u);
+                                    uint ivsCode = (mt.Next() >> 27) | ((mt.Next() >> 27) << 5) | ((mt.Next() >> 27) << 10) | ((mt.Next() >> 27) << 15) | ((mt.Next() >> 27) << 20) | ((mt.Next() >> 27) << 25);
+                                    if (ivsCode == ivsCode1)
                                     {
-                                        num5 = num6;
-                                        item = true;
+                                        timer0Found1 = timer0;
+                                        found1 = true;
                                     }
-                                    if (num8 == ivsCode2 || oneiV)
+                                    if (ivsCode == ivsCode2 || oneiV)
                                     {
-                                        item4 = num6;
-                                        item3 = true;
+                                        timer0Found2 = timer0;
+                                        found2 = true;
                                     }
                                 }
                             }
-                            if (item && item3)
+                            if (found1 && found2)
                             {
                                 Search = false;
-                                return new Tuple<bool, uint, uint, uint, uint, uint, uint>(true, num3, num2, num, num4, num5, item4);
+                                return new Tuple<bool, uint, uint, uint, uint, uint, uint>(true, nazo1, nazo2, nazo3, vcount, timer0Found1, timer0Found2);
                             }
                         }
                     }
