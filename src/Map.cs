@@ -54,12 +54,12 @@ namespace _5genSearch
             _naminoriParam[3] = Resources.W2_NAMINORI.Replace("\r\n", "\n").Split('\n');
             // Blank rows are dropped. This includes the one left by a trailing newline, which
             // would otherwise break the Split(',')[1] lookups below.
-            for (int num = 0; num < 4; num++)
+            for (int romIndex = 0; romIndex < 4; romIndex++)
             {
-                _kusaParam[num] = _kusaParam[num].Where((string a) => a != "").ToArray();
-                _koikusaParam[num] = _koikusaParam[num].Where((string a) => a != "").ToArray();
-                _yurerukusaParam[num] = _yurerukusaParam[num].Where((string a) => a != "").ToArray();
-                _naminoriParam[num] = _naminoriParam[num].Where((string a) => a != "").ToArray();
+                _kusaParam[romIndex] = _kusaParam[romIndex].Where((string a) => a != "").ToArray();
+                _koikusaParam[romIndex] = _koikusaParam[romIndex].Where((string a) => a != "").ToArray();
+                _yurerukusaParam[romIndex] = _yurerukusaParam[romIndex].Where((string a) => a != "").ToArray();
+                _naminoriParam[romIndex] = _naminoriParam[romIndex].Where((string a) => a != "").ToArray();
             }
             // The sand-cloud and shadow tables are not separate resources. They are carved out of
             // the rustling-grass rows by the name in field 1.
@@ -67,13 +67,13 @@ namespace _5genSearch
             string[] kagePoke = new string[2] { "コアルヒー", "スワンナ" };
             // This must run after blank rows are removed, or a row with no comma would throw on
             // [1].
-            for (int num2 = 0; num2 < 4; num2++)
+            for (int romIndex = 0; romIndex < 4; romIndex++)
             {
-                _sunakemuriParam[num2] = _yurerukusaParam[num2].Where((string a) => sunakemuriPoke.Contains(a.Split(',')[1])).ToArray();
-                _kageParam[num2] = _yurerukusaParam[num2].Where((string a) => kagePoke.Contains(a.Split(',')[1])).ToArray();
+                _sunakemuriParam[romIndex] = _yurerukusaParam[romIndex].Where((string a) => sunakemuriPoke.Contains(a.Split(',')[1])).ToArray();
+                _kageParam[romIndex] = _yurerukusaParam[romIndex].Where((string a) => kagePoke.Contains(a.Split(',')[1])).ToArray();
                 // The rustling-grass table keeps only rows that went to neither carved-out table,
                 // so each row ends up in exactly one of the three.
-                _yurerukusaParam[num2] = _yurerukusaParam[num2].Where((string a) => !(sunakemuriPoke.Contains(a.Split(',')[1]) | kagePoke.Contains(a.Split(',')[1]))).ToArray();
+                _yurerukusaParam[romIndex] = _yurerukusaParam[romIndex].Where((string a) => !(sunakemuriPoke.Contains(a.Split(',')[1]) | kagePoke.Contains(a.Split(',')[1]))).ToArray();
             }
         }
 
@@ -83,34 +83,34 @@ namespace _5genSearch
         /// </summary>
         public static Tuple<string, uint, uint> GetSlot(ROM rom, MapType mapType, uint index, uint slot)
         {
-            int num = (int)rom;
-            string[] array = ((mapType != MapType.KUSA) ? ((mapType != MapType.KOIKUSA) ? ((mapType != MapType.YURERUKUSA) ? ((mapType != MapType.SUNAKEMURI) ? ((mapType != MapType.KAGE) ? ((mapType != MapType.NAMINORI) ? ((mapType != MapType.AWA) ? ((mapType != MapType.TURI) ? _naminoriParam[num] : _naminoriParam[num]) : _naminoriParam[num]) : _naminoriParam[num]) : _kageParam[num]) : _sunakemuriParam[num]) : _yurerukusaParam[num]) : _koikusaParam[num]) : _kusaParam[num]);
-            string[] array2 = array[index].Split(',');
+            int romIndex = (int)rom;
+            string[] table = ((mapType != MapType.KUSA) ? ((mapType != MapType.KOIKUSA) ? ((mapType != MapType.YURERUKUSA) ? ((mapType != MapType.SUNAKEMURI) ? ((mapType != MapType.KAGE) ? ((mapType != MapType.NAMINORI) ? ((mapType != MapType.AWA) ? ((mapType != MapType.TURI) ? _naminoriParam[romIndex] : _naminoriParam[romIndex]) : _naminoriParam[romIndex]) : _naminoriParam[romIndex]) : _kageParam[romIndex]) : _sunakemuriParam[romIndex]) : _yurerukusaParam[romIndex]) : _koikusaParam[romIndex]) : _kusaParam[romIndex]);
+            string[] fields = table[index].Split(',');
             // Field 0 is the area name, so slot data starts at 1. Bubble and fishing data sit
             // further along the same row: at 16, 31 and 46.
-            int num2 = 1;
+            int blockStart = 1;
             // Land slots take 2 fields each. Slot 3 starts at field 1 + 6 = 7.
-            uint num3 = 2 * slot;
+            uint slotOffset = 2 * slot;
             if (mapType == MapType.AWA)
             {
-                num2 = 16;
+                blockStart = 16;
             }
             if (mapType == MapType.TURI)
             {
-                num2 = 31;
+                blockStart = 31;
             }
             if (mapType == MapType.AWATURI)
             {
-                num2 = 46;
+                blockStart = 46;
             }
             if (mapType == MapType.AWA || mapType == MapType.AWATURI || mapType == MapType.TURI || mapType == MapType.NAMINORI)
             {
                 // Water slots take 3 fields each. For fishing, slot 2 starts at field 31 + 6 = 37
                 // and reads fields 37 to 39.
-                num3 = 3 * slot;
-                return new Tuple<string, uint, uint>(array2[num2 + num3], uint.Parse(array2[num2 + num3 + 1]), uint.Parse(array2[num2 + num3 + 2]));
+                slotOffset = 3 * slot;
+                return new Tuple<string, uint, uint>(fields[blockStart + slotOffset], uint.Parse(fields[blockStart + slotOffset + 1]), uint.Parse(fields[blockStart + slotOffset + 2]));
             }
-            return new Tuple<string, uint, uint>(array2[num2 + num3], uint.Parse(array2[num2 + num3 + 1]), uint.Parse(array2[num2 + num3 + 1]));
+            return new Tuple<string, uint, uint>(fields[blockStart + slotOffset], uint.Parse(fields[blockStart + slotOffset + 1]), uint.Parse(fields[blockStart + slotOffset + 1]));
         }
 
         /// <summary>
