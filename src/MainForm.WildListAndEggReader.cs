@@ -209,59 +209,59 @@ namespace _5genSearch {
     #region é‡Žç”Ÿè¡¨ç¤ºã‚¿ãƒ–
 
     private void WILDDATA_CALC_Click(object sender, EventArgs e) {
-      string[] array = WILDDATA_INPUT.Text.Replace("\r\n", "\n").Split('\n');
+      string[] lines = WILDDATA_INPUT.Text.Replace("\r\n", "\n").Split('\n');
       // Input is read in blocks of 4 lines, and any trailing partial block is ignored. Each line
       // needs at least 6 comma-separated fields.
-      string[] array2 = new string[array.Length / 4];
-      for (int i = 0; i + 4 <= array.Length; i += 4) {
-        string[,] array3 = new string[4, 6];
+      string[] rows = new string[lines.Length / 4];
+      for (int i = 0; i + 4 <= lines.Length; i += 4) {
+        string[,] cells = new string[4, 6];
         for (int j = 0; j < 4; j++) {
-          string[] array4 = array[i + j].Split(',');
+          string[] fields = lines[i + j].Split(',');
           for (int k = 0; k < 6; k++) {
-            array3[j, k] = array4[k];
+            cells[j, k] = fields[k];
           }
         }
 
-        string text = array3[0, 0];
-        int num = text.IndexOf(']');
-        string text2 = "";
+        string areaCell = cells[0, 0];
+        int bracketIndex = areaCell.IndexOf(']');
+        string row = "";
         // The area name is the text after "] " in the first cell.
-        text2 += Util.Mid(text, num + 2);
+        row += Util.Mid(areaCell, bracketIndex + 2);
 
         for (int l = 0; l < 4; l++) {
           for (int m = 1; m < 6; m++) {
-            string text3 = array3[l, m];
-            int num2 = text3.IndexOf('(');
-            int num3 = text3.IndexOf('～');
-            string text4 = Util.Left(text3, num2);
-            if (text4 == "バスラオ赤") {
-              text4 = "バスラオ(あか)";
+            string slotCell = cells[l, m];
+            int parenIndex = slotCell.IndexOf('(');
+            int tildeIndex = slotCell.IndexOf('～');
+            string speciesName = Util.Left(slotCell, parenIndex);
+            if (speciesName == "バスラオ赤") {
+              speciesName = "バスラオ(あか)";
             }
 
-            if (text4 == "バスラオ青") {
-              text4 = "バスラオ(あお)";
+            if (speciesName == "バスラオ青") {
+              speciesName = "バスラオ(あお)";
             }
 
             // A cell holds name(min～max) or name(level). A single level is written twice, so every
             // entry comes out as name,min,max.
-            if (num3 != -1) {
-              string text5 = Util.Mid(text3, num2 + 1, num3 - num2 - 1);
+            if (tildeIndex != -1) {
+              string minLevel = Util.Mid(slotCell, parenIndex + 1, tildeIndex - parenIndex - 1);
               // The length leaves out the closing ')' at the end of the cell.
-              string text6 = Util.Mid(text3, num3 + 1, text3.Length - num3 - 2);
-              text2 = text2 + "," + text4 + "," + text5 + "," + text6;
+              string maxLevel = Util.Mid(slotCell, tildeIndex + 1, slotCell.Length - tildeIndex - 2);
+              row = row + "," + speciesName + "," + minLevel + "," + maxLevel;
             } else {
-              string text7 = Util.Mid(text3, num2 + 1, text3.Length - num2 - 2);
-              text2 = text2 + "," + text4 + "," + text7 + "," + text7;
+              string level = Util.Mid(slotCell, parenIndex + 1, slotCell.Length - parenIndex - 2);
+              row = row + "," + speciesName + "," + level + "," + level;
             }
           }
         }
 
-        array2[i / 4] = text2;
+        rows[i / 4] = row;
       }
 
       // Duplicate output lines are removed, keeping the order of first appearance.
-      array2 = array2.Distinct().ToArray();
-      WILDDATA_OUTPUT.Text = string.Join(Environment.NewLine, array2);
+      rows = rows.Distinct().ToArray();
+      WILDDATA_OUTPUT.Text = string.Join(Environment.NewLine, rows);
     }
 
     #endregion
