@@ -67,18 +67,18 @@ namespace _5genSearch
       {
         this.timer0min.MinValue = 0UL;
         this.timer0max.MinValue = 0UL;
-        this.timer0min.MaxValue = (ulong) ushort.MaxValue;
-        this.timer0max.MaxValue = (ulong) ushort.MaxValue;
+        this.timer0min.MaxValue = ushort.MaxValue;
+        this.timer0max.MaxValue = ushort.MaxValue;
       }
       else
       {
         uint[] timer0List = Util.GetTimer0List(this.CurrentRom, this.CurrentLanguage);
-        this.timer0min.MinValue = (ulong) timer0List[0];
-        this.timer0max.MinValue = (ulong) timer0List[0];
-        this.timer0min.MaxValue = (ulong) timer0List[timer0List.Length - 1];
-        this.timer0max.MaxValue = (ulong) timer0List[timer0List.Length - 1];
-        this.timer0min.Value = (ulong) timer0List[0];
-        this.timer0max.Value = (ulong) timer0List[timer0List.Length - 1];
+        this.timer0min.MinValue = timer0List[0];
+        this.timer0max.MinValue = timer0List[0];
+        this.timer0min.MaxValue = timer0List[timer0List.Length - 1];
+        this.timer0max.MaxValue = timer0List[timer0List.Length - 1];
+        this.timer0min.Value = timer0List[0];
+        this.timer0max.Value = timer0List[timer0List.Length - 1];
       }
     }
 
@@ -93,8 +93,7 @@ namespace _5genSearch
       int selectedIndex = this.ROMPROFILE.SelectedIndex;
       new RomProfile() { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
       this.ROMPROFILE.BeginUpdate();
-      bool flag = ProfileManager.GetProfileCount() > 0;
-      if (flag)
+      if (ProfileManager.GetProfileCount() > 0)
       {
         this.ROMPROFILE.Items.Clear();
         this.ROMPROFILE.Items.AddRange(ProfileManager.GetProfileNameList());
@@ -119,8 +118,7 @@ namespace _5genSearch
       int index = this.ROMPROFILE.SelectedIndex;
       // The placeholder item is skipped because the profile count is zero, and a missing selection
       // comes through as -1.
-      bool flag = ProfileManager.GetProfileCount() > 0 && index > -1;
-      if (flag)
+      if (ProfileManager.GetProfileCount() > 0 && index > -1)
       {
         int version = (int) ProfileManager.GetVersion(index);
         int language = (int) ProfileManager.GetLanguage(index);
@@ -131,8 +129,8 @@ namespace _5genSearch
         bool enabledNpoke = ProfileManager.GetEnabledNpoke(index);
         this.ROMPROFILE_VERSION.SelectedIndex = version;
         this.ROMPROFILE_LANGUAGE.SelectedIndex = language;
-        this.ROMPROFILE_TID.Value = (ulong) omoteId;
-        this.ROMPROFILE_SID.Value = (ulong) uraId;
+        this.ROMPROFILE_TID.Value = omoteId;
+        this.ROMPROFILE_SID.Value = uraId;
         this.ROMPROFILE_SHINY.Checked = enabledCharm;
         this.ROMPROFILE_LINK.Checked = enabledLink;
         this.ROMPROFILE_N.Checked = enabledNpoke;
@@ -150,8 +148,7 @@ namespace _5genSearch
       int selectedIndex = this.NDSPROFILE.SelectedIndex;
       new NdsProfile() { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
       this.NDSPROFILE.BeginUpdate();
-      bool flag = NdsManager.GetProfileCount() > 0;
-      if (flag)
+      if (NdsManager.GetProfileCount() > 0)
       {
         this.NDSPROFILE.Items.Clear();
         this.NDSPROFILE.Items.AddRange(NdsManager.GetProfileNameList());
@@ -172,10 +169,9 @@ namespace _5genSearch
     private void NdsProfileBox_SelectedIndexChanged(object sender, EventArgs e)
     {
       int index = this.NDSPROFILE.SelectedIndex;
-      bool flag = NdsManager.GetProfileCount() > 0 && index > -1;
-      if (flag)
+      if (NdsManager.GetProfileCount() > 0 && index > -1)
       {
-        TextBoxEx[] textBoxExArray = new TextBoxEx[6]
+        TextBoxEx[] macBoxes = new TextBoxEx[6]
         {
           this.NDSPROFILE_MAC1,
           this.NDSPROFILE_MAC2,
@@ -188,8 +184,8 @@ namespace _5genSearch
         uint[] macAddress = NdsManager.GetMacAddress(index);
         string option = NdsManager.GetOption(index);
         this.NDSPROFILE_VERSION.SelectedIndex = version;
-        for (int index1 = 0; index1 < 6; ++index1)
-          textBoxExArray[index1].Value = (ulong) macAddress[index1];
+        for (int byteIndex = 0; byteIndex < 6; ++byteIndex)
+          macBoxes[byteIndex].Value = macAddress[byteIndex];
       }
     }
 
@@ -215,7 +211,7 @@ namespace _5genSearch
       PokemonGenerator pokeGen = new PokemonGenerator(genpara);
       GenerateResult gen = new GenerateResult();
       bool cancel = false;
-      Task.Factory.StartNew((Action) (() =>
+      Task.Factory.StartNew(() =>
       {
         while (true)
         {
@@ -232,8 +228,7 @@ namespace _5genSearch
             itersum += (long)(*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 8))) | (ulong)*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 9))) << 32);
             // Only a record whose state word is 1 is evaluated. Writing 0 back hands the slot back
             // to the producer; a state of 2 is never reset here.
-            bool flag1 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) == 1U;
-            if (flag1)
+            if (*((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) == 1U)
             {
               // Rebuilds the 64-bit seed from two 32-bit words, with the low word first. For
               // example, word 4 = 0x89ABCDEF and word 5 = 0x01234567 give 0x0123456789ABCDEF.
@@ -257,16 +252,14 @@ namespace _5genSearch
               ivsBuf[3] = iv4;
               ivsBuf[4] = iv5;
               ivsBuf[5] = iv6;
-              Tuple<string, uint> tuple = Util.GetHiddenPower(ivsBuf);
-              bool flag2 = tuple.Item2 < IvsSearchParam.HiddenPowerMin;
-              if (flag2)
+              Tuple<string, uint> hiddenPower = Util.GetHiddenPower(ivsBuf);
+              if (hiddenPower.Item2 < IvsSearchParam.HiddenPowerMin)
               {
                 *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) = 0U;
               }
               else
               {
-                bool flag3 = IvsSearchParam.HiddenPowerType != "-" && IvsSearchParam.HiddenPowerType != tuple.Item1;
-                if (flag3)
+                if (IvsSearchParam.HiddenPowerType != "-" && IvsSearchParam.HiddenPowerType != hiddenPower.Item1)
                 {
                   *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) = 0U;
                 }
@@ -289,35 +282,29 @@ namespace _5genSearch
                   for (n = min; n <= max; ++n)
                   {
                     GenerateResult result = pokeGen.Generate(n, gen, false);
-                    bool flag4 = result.Enabled;
-                    if (flag4)
+                    if (result.Enabled)
                     {
                       // An EnabledShiny of 0 accepts any result; otherwise it is used as a bit
                       // mask against result.Shiny.
-                      bool flag5 = IvsSearchParam.EnabledShiny == 0U || (IvsSearchParam.EnabledShiny & result.Shiny) != 0U;
-                      if (flag5)
+                      if (IvsSearchParam.EnabledShiny == 0U || (IvsSearchParam.EnabledShiny & result.Shiny) != 0U)
                       {
                         findShiny = result.Shiny;
                         // "けつばん" acts as the wildcard that matches any species.
-                        bool flag6 = !(IvsSearchParam.PokeName != "けつばん") || !(IvsSearchParam.PokeName != result.Name);
-                        if (flag6)
+                        if (!(IvsSearchParam.PokeName != "けつばん") || !(IvsSearchParam.PokeName != result.Name))
                         {
                           // Under the sync option, any result flagged as Synchronize passes the
                           // nature check regardless of nature.
-                          bool flag7 = IvsSearchParam.Nature == Nature.other || IvsSearchParam.Sync && result.Synchronize || IvsSearchParam.Nature == result.Nature;
-                          if (flag7)
+                          if (IvsSearchParam.Nature == Nature.other || IvsSearchParam.Sync && result.Synchronize || IvsSearchParam.Nature == result.Nature)
                           {
                             // Gender.Genderless in the search parameters means no gender filter is
                             // applied.
-                            bool flag8 = IvsSearchParam.Gender == Gender.Genderless || IvsSearchParam.Gender == result.Gender;
-                            if (flag8)
+                            if (IvsSearchParam.Gender == Gender.Genderless || IvsSearchParam.Gender == result.Gender)
                             {
                               // For the species whose first ability is "ちからのつるぎ", the ability
                               // combo lists the codes 1, 2 and H (see
                               // pokemonCombo1_SelectedIndexChanged), and those codes are mapped
                               // back to ability names here.
-                              bool flag9 = IvsSearchParam.Ability == "-" || (IvsSearchParam.Ability == "1" && result.Ability == "ちからのつるぎ") || (IvsSearchParam.Ability == "2" && result.Ability == "まもりのかがみ") || (IvsSearchParam.Ability == "H" && result.Ability == "プリズムアーマー") || IvsSearchParam.Ability == result.Ability;
-                              if (flag9)
+                              if (IvsSearchParam.Ability == "-" || (IvsSearchParam.Ability == "1" && result.Ability == "ちからのつるぎ") || (IvsSearchParam.Ability == "2" && result.Ability == "まもりのかがみ") || (IvsSearchParam.Ability == "H" && result.Ability == "プリズムアーマー") || IvsSearchParam.Ability == result.Ability)
                               {
                                 found = true;
                                 findN = n;
@@ -331,11 +318,9 @@ namespace _5genSearch
                   }
                   // When no frame matches, the record is handed back (a state of 2 is kept) and the
                   // scan goes on with the next record.
-                  bool flag10 = !found;
-                  if (flag10)
+                  if (!found)
                   {
-                    bool flag8 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) == 2U;
-                    if (flag8)
+                    if (*((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) == 2U)
                       continue;
                     else
                     {
@@ -347,93 +332,87 @@ namespace _5genSearch
                   {
                     // The date word is packed as Y + 100·M + 1300·D. For example, 71525 decodes to
                     // year 25, month 1, day 5.
-                    uint date1 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 1)));
-                    uint Y = date1 % 100U;
-                    uint M = date1 / 100U % 13U;
-                    uint D = date1 / 1300U % 32U;
-                    uint time1 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 2)));
+                    uint dateWord = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 1)));
+                    uint Y = dateWord % 100U;
+                    uint M = dateWord / 100U % 13U;
+                    uint D = dateWord / 1300U % 32U;
+                    uint timeWord = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 2)));
                     // The time word is packed as h + 24·m + 1440·s. For example, 1477 decodes to h
                     // 13, m 1, s 1.
-                    uint h = (uint) ((ulong) time1 / 1UL % 24UL);
-                    uint m = (uint) ((ulong) time1 / 24UL % 60UL);
-                    uint s = (uint) ((ulong) time1 / 1440UL % 60UL);
+                    uint h = (uint) (timeWord / 1UL % 24UL);
+                    uint m = (uint) (timeWord / 24UL % 60UL);
+                    uint s = (uint) (timeWord / 1440UL % 60UL);
                     // Word 3 carries two values: Timer0 in its low 16 bits and the key input in
                     // its high 16 bits.
-                    uint timer0 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 3))) & (uint)ushort.MaxValue;
-                    uint key = (*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 3))) >> 16) & (uint)ushort.MaxValue;
-                    uint vc = *((uint*) ((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 6))) & (uint)ushort.MaxValue;
-                    string date2 = string.Format("{0}/{1}/{2}", (object)(uint) (2000U + Y),(object) M.ToString("D2"),(object) D.ToString("D2"));
-                    string time2 = h.ToString("D2") + ":" + m.ToString("D2") + "." + s.ToString("D2");
+                    uint timer0 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 3))) & ushort.MaxValue;
+                    uint key = (*((uint*)((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 3))) >> 16) & ushort.MaxValue;
+                    uint vc = *((uint*) ((int*)this.IvsCalcPtr.ToPointer() + (16 * itr + 6))) & ushort.MaxValue;
+                    string dateText = string.Format("{0}/{1}/{2}", 2000U + Y,M.ToString("D2"),D.ToString("D2"));
+                    string timeText = h.ToString("D2") + ":" + m.ToString("D2") + "." + s.ToString("D2");
                     // The last column is the high 32 bits of one 64-bit LCG step (multiplier
                     // 0x5D588B656C078965, increment 0x269EC3) applied to the initial seed.
-                    Console.WriteLine(date2 + " " + time2 + " " + seed.ToString("X16") + " " + ((uint)(seed * 6726279311198226789UL + 2531011UL >> 32)).ToString("X8"));
+                    Console.WriteLine(dateText + " " + timeText + " " + seed.ToString("X16") + " " + ((uint)(seed * 6726279311198226789UL + 2531011UL >> 32)).ToString("X8"));
                     // Invoke is synchronous, so the record slot is not reset until the table row
                     // has been added. The lambda captures ivsBuf, which the worker reuses, so the
                     // worker must stay blocked until the lambda finishes.
                     this.Invoke((Action) (() =>
                     {
-                      this.LogLabel.Text = date2 + " " + time2 + " " + timer0.ToString("X") + " " + seed.ToString("X16") + " " + ((uint)(seed * 6726279311198226789UL + 2531011UL >> 32)).ToString("X8");
-                      this.KIDOU_DGV.Rows.Add((object) seed.ToString("X16"),(object) (uint)((int) Y + 2000),(object) M,(object) D,(object) h,(object) m,(object) s,(object) vc.ToString("X"),(object) timer0.ToString("X"),(object) ((uint)(seed * 6726279311198226789UL + 2531011UL >> 32)).ToString("X8"),(object) findN,(object) 0,(object) 0,(object) 0,(object) (findShiny == 0U ? " " : (findShiny == 1U ? "★" : "◆")),(object) iv1,(object) iv2,(object) iv3,(object) iv4,(object) iv5,(object) iv6,(object) (tuple.Item1 + tuple.Item2.ToString()),(object) DsKeys.GetKeyString(key));
+                      this.LogLabel.Text = dateText + " " + timeText + " " + timer0.ToString("X") + " " + seed.ToString("X16") + " " + ((uint)(seed * 6726279311198226789UL + 2531011UL >> 32)).ToString("X8");
+                      this.KIDOU_DGV.Rows.Add(seed.ToString("X16"),(uint)((int) Y + 2000),M,D,h,m,s,vc.ToString("X"),timer0.ToString("X"),((uint)(seed * 6726279311198226789UL + 2531011UL >> 32)).ToString("X8"),findN,0,0,0,findShiny == 0U ? " " : (findShiny == 1U ? "★" : "◆"),iv1,iv2,iv3,iv4,iv5,iv6,hiddenPower.Item1 + hiddenPower.Item2.ToString(),DsKeys.GetKeyString(key));
                       // Rows.Count - 1 points at the row that was just added. This holds only
                       // while the grid keeps no new-row placeholder.
-                      int count = this.KIDOU_DGV.Rows.Count - 1;
+                      int rowIndex = this.KIDOU_DGV.Rows.Count - 1;
                       // Shiny codes: 1 is shown as ★ in LightCyan, 2 as ◆ in Aqua.
                       switch (findShiny)
                       {
                         case 1:
-                          this.KIDOU_DGV.Rows[count].DefaultCellStyle.BackColor = Color.LightCyan;
+                          this.KIDOU_DGV.Rows[rowIndex].DefaultCellStyle.BackColor = Color.LightCyan;
                           break;
                         case 2:
-                          this.KIDOU_DGV.Rows[count].DefaultCellStyle.BackColor = Color.Aqua;
+                          this.KIDOU_DGV.Rows[rowIndex].DefaultCellStyle.BackColor = Color.Aqua;
                           break;
                       }
                       for(int i = 0; i < 6; ++i)
                       {
-                        bool flag6 = ivsBuf[i] == 31;
-                        if (flag6)
+                        if (ivsBuf[i] == 31)
                         {
                           // The IV cells begin at column 15, in the same order as the values
                           // passed to Rows.Add.
-                          this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.ForeColor = Color.ForestGreen;
-                          this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.Font = this.boldFont;
+                          this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.ForeColor = Color.ForestGreen;
+                          this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.Font = this.boldFont;
                         }
                         else
                         {
-                          bool flag7 = ivsBuf[i] == 30;
-                          if (flag7)
+                          if (ivsBuf[i] == 30)
                           {
-                            this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.ForeColor = Color.DodgerBlue;
-                            this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.Font = this.boldFont;
+                            this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.ForeColor = Color.DodgerBlue;
+                            this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.Font = this.boldFont;
                           }
                           else
                           {
-                            bool flag8 = ivsBuf[i] == 1;
-                            if (flag8)
+                            if (ivsBuf[i] == 1)
                             {
-                              this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.ForeColor = Color.OrangeRed;
-                              this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.Font = this.boldFont;
+                              this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.ForeColor = Color.OrangeRed;
+                              this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.Font = this.boldFont;
                             }
                             else if (ivsBuf[i] == 0)
                             {
-                              this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.ForeColor = Color.OrangeRed;
-                              this.KIDOU_DGV.Rows[count].Cells[i + 15].Style.Font = this.boldFont;
+                              this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.ForeColor = Color.OrangeRed;
+                              this.KIDOU_DGV.Rows[rowIndex].Cells[i + 15].Style.Font = this.boldFont;
                             }
                           }
                         }
                       }
-                      bool flag9 = *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) != 2U;
-                      if (flag9)
+                      if (*((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) != 2U)
                         *((uint*)((int*)this.IvsCalcPtr.ToPointer() + 16 * itr)) = 0U;
                       // Results are capped at 1000 rows; reaching the cap shows a message and
                       // cancels the search.
-                      bool flag11 = this.KIDOU_DGV.Rows.Count >= 1000;
-                      if (flag11)
+                      if (this.KIDOU_DGV.Rows.Count >= 1000)
                       {
                         MessageBox.Show("検索結果が1,000件を超えた為、検索を終了します。");
                         this.IvsCancel();
                       }
-                      bool oneHitEnd = IvsSearchParam.OneHitEnd;
-                      if (oneHitEnd)
+                      if (IvsSearchParam.OneHitEnd)
                         this.IvsCancel();
                     }));
                   }
@@ -441,15 +420,15 @@ namespace _5genSearch
               }
             }
           }
-          long counter = this.IvsSearchProgMax;
+          long progressMax = this.IvsSearchProgMax;
           // Progress is measured in thousandths of IvsSearchProgMax and only ever moves forward;
           // the check against zero avoids dividing by zero.
-          if (counter != 0L && itersum * 1000L / counter > (long) this.IvsSearchProgCounter)
+          if (progressMax != 0L && itersum * 1000L / progressMax > this.IvsSearchProgCounter)
           {
-            this.IvsSearchProgCounter = (int) (itersum * 1000L / counter);
+            this.IvsSearchProgCounter = (int) (itersum * 1000L / progressMax);
             this.Invoke((Action) (() =>
             {
-              if (this.KIDOU_PROGRESS.Value >= (long) this.IvsSearchProgCounter)
+              if (this.KIDOU_PROGRESS.Value >= this.IvsSearchProgCounter)
                 return;
               this.KIDOU_PROGRESS.Value = this.IvsSearchProgCounter;
             }));
@@ -458,11 +437,10 @@ namespace _5genSearch
           // records the producer finished late are still collected.
           if (cancel)
             return;
-          bool flag = this.IvsBGWorker.CancellationPending;
-          if (flag)
+          if (this.IvsBGWorker.CancellationPending)
             cancel = true;
         }
-      })).Wait();
+      }).Wait();
     }
 
     private void button6_Click(object sender, EventArgs e)
@@ -471,8 +449,7 @@ namespace _5genSearch
 
     private void radioButton2_CheckedChanged(object sender, EventArgs e)
     {
-      bool flag = this.KIDOU_KOTAI.Checked;
-      if (flag)
+      if (this.KIDOU_KOTAI.Checked)
       {
         this.groupBox3.Visible = true;
         this.groupBox4.Visible = false;
@@ -481,8 +458,7 @@ namespace _5genSearch
 
     private void radioButton1_CheckedChanged(object sender, EventArgs e)
     {
-      bool flag = this.KIDOU_INITSEED.Checked;
-      if (flag)
+      if (this.KIDOU_INITSEED.Checked)
       {
         this.groupBox4.Visible = true;
         this.groupBox3.Visible = false;
@@ -567,8 +543,7 @@ namespace _5genSearch
       this.KIDOU_GENDER.Items.Clear();
       string[] ability = Pokemon.GetAbility(this.KIDOU_SYUZOKU.Text);
       GenderRatio genderRatio = Pokemon.GetGenderRatio(this.KIDOU_SYUZOKU.Text);
-      bool flag = this.KIDOU_BUNRUI.Text == "固定" && this.KIDOU_SYUZOKU.Text != "なし";
-      if (flag)
+      if (this.KIDOU_BUNRUI.Text == "固定" && this.KIDOU_SYUZOKU.Text != "なし")
       {
         // For stationary encounters, the chosen entry's own fixed gender overrides the species'
         // gender ratio.
@@ -581,25 +556,25 @@ namespace _5genSearch
           genderRatio = GenderRatio.MaleOnly;
       }
       // Duplicate ability names are removed so the combo never shows the same ability twice.
-      ability = Enumerable.ToArray<string>(Enumerable.Distinct<string>((IEnumerable<string>) ability));
+      ability = ability.Distinct().ToArray();
       if (ability[0] == "ちからのつるぎ")
       {
         // This branch fills the gender list with "-" only, whatever the gender ratio is.
         this.KIDOU_ABILITY.Items.AddRange(new string[4]{ "-", "1", "2", "H" });
-        this.KIDOU_GENDER.Items.Add((object) "-");
+        this.KIDOU_GENDER.Items.Add("-");
       }
       else
       {
-        this.KIDOU_ABILITY.Items.Add((object) "-");
-        this.KIDOU_ABILITY.Items.AddRange((object[]) ability);
+        this.KIDOU_ABILITY.Items.Add("-");
+        this.KIDOU_ABILITY.Items.AddRange(ability);
         if (genderRatio == GenderRatio.Genderless)
         {
-          this.KIDOU_GENDER.Items.Add((object) "性別なし");
+          this.KIDOU_GENDER.Items.Add("性別なし");
           this.KIDOU_GENDER.Enabled = false;
         }
         else if (genderRatio == GenderRatio.MaleOnly || genderRatio == GenderRatio.FemaleOnly)
         {
-          this.KIDOU_GENDER.Items.Add((object) "性別固定");
+          this.KIDOU_GENDER.Items.Add("性別固定");
           this.KIDOU_GENDER.Enabled = false;
         }
         else
@@ -626,7 +601,7 @@ namespace _5genSearch
     private void button30_Click(object sender, EventArgs e)
     {
       int selectedIndex = this.NDSPROFILE.SelectedIndex;
-      TextBoxEx[] textBoxExArray = new TextBoxEx[6]
+      TextBoxEx[] macBoxes = new TextBoxEx[6]
       {
         this.NDSPROFILE_MAC1,
         this.NDSPROFILE_MAC2,
@@ -637,9 +612,9 @@ namespace _5genSearch
       };
       NdsCode version = (NdsCode) this.NDSPROFILE_VERSION.SelectedIndex;
       // The six MAC bytes are read in order from the text boxes, each one cast to uint.
-      uint[] array = Enumerable.ToArray<uint>(Enumerable.Select<TextBoxEx, uint>((IEnumerable<TextBoxEx>) textBoxExArray, (Func<TextBoxEx, uint>) (a => (uint) a.Value)));
+      uint[] macAddress = macBoxes.Select(a => (uint) a.Value).ToArray();
       string option = NdsManager.GetOption(selectedIndex);
-      NdsManager.SetProfile(NdsManager.GetNdsName(selectedIndex), version, array, option, selectedIndex);
+      NdsManager.SetProfile(NdsManager.GetNdsName(selectedIndex), version, macAddress, option, selectedIndex);
     }
   }
 }
