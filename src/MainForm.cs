@@ -435,7 +435,7 @@ namespace _5genSearch
 
             bool b2w2 = CurrentIsBw2;
             bool kotai = KIDOU_FUKA_BW2_KOTAI.Checked;
-            bool b = KIDOU_FUKA_FUKAPRP.Checked;
+            bool fukaprp = KIDOU_FUKA_FUKAPRP.Checked;
 
             // Which of result columns 10–21 are shown depends on the rom generation, the
             // individual-value option and the "FUKAPRP" option, so the grid matches what each egg
@@ -455,7 +455,7 @@ namespace _5genSearch
                             KIDOU_DGV.Columns[i + 10].Visible = true;
                         }
                     }
-                    else if (!b)
+                    else if (!fukaprp)
                     {
                         if (i == 1 || i == 2 || i > 4)
                         {
@@ -478,7 +478,7 @@ namespace _5genSearch
                         }
                     }
                 }
-                else if (!b)
+                else if (!fukaprp)
                 {
                     if ((i == 1) || (i == 2) || (i == 3))
                     {
@@ -577,7 +577,7 @@ namespace _5genSearch
             EggSearchParam.Nature = Util.GetNature(KIDOU_FUKA_NATURE.Text);
             EggSearchParam.HiddenPowerType = KIDOU_FUKA_HIDDENP.Text;
             EggSearchParam.HiddenPowerMin = (uint)KIDOU_FUKA_HIDDENPP.Value;
-            EggSearchParam.Fukaprp = b;
+            EggSearchParam.Fukaprp = fukaprp;
             var shiny = new uint[4] { 0, 3, 2, 1 };
             EggSearchParam.EnabledShiny = shiny[KIDOU_FUKA_SHINY.SelectedIndex];
 
