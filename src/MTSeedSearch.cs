@@ -77,7 +77,7 @@ namespace _5genSearch
 			Console.WriteLine($"{DateTime.Now} 開始");
 			for (int k = 0; k < timer0List.Length; k++)
 			{
-				uint timer0 = (uint)(int)timer0List[k];
+				uint timer0 = timer0List[k];
 				uint vcount = Util.GetVcount(rom, lang, timer0);
 				((int*)(void*)macPtr)[21] = (int)(vcount & 0x7FFFFFFFu);
 				// A set high bit marks a Timer0 with two VCount values; both are searched, the
@@ -86,8 +86,7 @@ namespace _5genSearch
 				{
 					vcount &= 0x7FFFFFFFu;
 					Console.WriteLine("Timer0: 0x{0:X3} VCount: 0x{1:X2}", timer0, vcount >> 8);
-					uint[] keyList = keys;
-					foreach (uint key in keyList)
+					foreach (uint key in keys)
 					{
 						// Runs one native search per value from data[14] up to but not including
 						// data[15]; all tasks share macPtr and resultPtr.
@@ -102,24 +101,22 @@ namespace _5genSearch
 					// all iterations finish.
 					int* vcountPtr = (int*)(void*)macPtr + 21;
 					*vcountPtr += 256;
-					keyList = keys;
-					foreach (uint key2 in keyList)
+					foreach (uint key in keys)
 					{
 						Parallel.For(data[14], data[15], delegate(long YY)
 						{
-							NativeMethods.SHA1MTSeedSearch64((uint)(int)rom, macPtr, (uint)YY, dsVer, timer0, key2 ^ 0x2FFFu, resultPtr, ivsListPtr, mtStart, eggPattern);
+							NativeMethods.SHA1MTSeedSearch64((uint)(int)rom, macPtr, (uint)YY, dsVer, timer0, key ^ 0x2FFFu, resultPtr, ivsListPtr, mtStart, eggPattern);
 						});
 					}
 				}
 				else
 				{
 					Console.WriteLine("Timer0: 0x{0:X3} VCount: 0x{1:X2}", timer0, vcount >> 8);
-					uint[] keyList = keys;
-					foreach (uint key3 in keyList)
+					foreach (uint key in keys)
 					{
 						Parallel.For(data[14], data[15], delegate(long YY)
 						{
-							NativeMethods.SHA1MTSeedSearch64((uint)(int)rom, macPtr, (uint)YY, dsVer, timer0, key3 ^ 0x2FFFu, resultPtr, ivsListPtr, mtStart, eggPattern);
+							NativeMethods.SHA1MTSeedSearch64((uint)(int)rom, macPtr, (uint)YY, dsVer, timer0, key ^ 0x2FFFu, resultPtr, ivsListPtr, mtStart, eggPattern);
 						});
 					}
 				}
