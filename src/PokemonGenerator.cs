@@ -85,7 +85,7 @@ namespace _5genSearch {
 			uint mtSeed = (uint)baseLcg.Next ();
 			// Offset and n are applied as two separate advances of the same LCG, so frame n lands
 			// at InitSeed advanced 1 + Offset + n steps.
-			baseLcg.Next ((ulong)_generateParam.Offset);
+			baseLcg.Next (_generateParam.Offset);
 			baseLcg.Next (n);
 			// Records the frame seed as it stands before the encounter routine draws from it.
 			gen.seed = baseLcg.Seed;
@@ -390,7 +390,7 @@ namespace _5genSearch {
             }
             // Level is uniform over min..max inclusive. For example, with min 20, max 25 and a
             // roll of 43, 43 % 6 = 1, giving level 21.
-            generateResult.Level = (uint)GenRand (lcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
+            generateResult.Level = GenRand (lcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
         }
         /// <summary>
         /// 主人公のスロット3を求める
@@ -404,7 +404,7 @@ namespace _5genSearch {
             if (generateResult.Name != "けつばん") {
                 generateResult.Name = slotinfo.Item1;
             }
-            generateResult.Level = (uint)GenRand (lcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
+            generateResult.Level = GenRand (lcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
         }
         /// <summary>
         /// Consumes one draw with no effect, to keep later draws aligned.
@@ -787,7 +787,7 @@ namespace _5genSearch {
             gen.Name = slotinfo.Item1;
             // Unlike grass, the level here is rolled from the slot's min..max range and no draw is
             // skipped.
-            gen.Level = (uint)GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
+            gen.Level = GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
             gen.PID = NormalPID (GenPid (calcLcg, gen, cute));
             for ( int i = 0; i < GetShinyRecalc (); i++ ) {
                 if ( ShinyCheck (gen.PID) ) {
@@ -829,7 +829,7 @@ namespace _5genSearch {
             slotValue = GetSlot2 (GenRand (calcLcg));
             var slotinfo = Map.GetSlot (_generateParam.Rom, _generateParam.MapType, _generateParam.MapIndex, slotValue);
             gen.Name = slotinfo.Item1;
-            gen.Level = (uint)GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
+            gen.Level = GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
             gen.PID = NormalPID (GenPid (calcLcg, gen, cute));
             for ( int i = 0; i < GetShinyRecalc (); i++ ) {
                 if ( ShinyCheck (gen.PID) ) {
@@ -874,7 +874,7 @@ namespace _5genSearch {
             slotValue = GetSlot3 (GenRand (calcLcg));
             var slotinfo = Map.GetSlot (_generateParam.Rom, _generateParam.MapType, _generateParam.MapIndex, slotValue);
             gen.Name = slotinfo.Item1;
-            gen.Level = (uint)GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
+            gen.Level = GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
             gen.PID = NormalPID (GenPid (calcLcg, gen, cute));
             for ( int i = 0; i < GetShinyRecalc (); i++ ) {
                 if ( ShinyCheck (gen.PID) ) {
@@ -920,7 +920,7 @@ namespace _5genSearch {
             slotValue = GetSlot3 (GenRand (calcLcg));
             var slotinfo = Map.GetSlot (_generateParam.Rom, _generateParam.MapType, _generateParam.MapIndex, slotValue);
             gen.Name = slotinfo.Item1;
-            gen.Level = (uint)GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
+            gen.Level = GenRand (calcLcg) % (slotinfo.Item3 - slotinfo.Item2 + 1) + slotinfo.Item2;
             gen.PID = NormalPID (GenPid (calcLcg, gen, cute));
             for ( int i = 0; i < GetShinyRecalc (); i++ ) {
                 if ( ShinyCheck (gen.PID) ) {
@@ -964,7 +964,7 @@ namespace _5genSearch {
                 gen.Name = _generateParam.PokeName;
                 calcLcg.Next ();
                 // Uniform level 15..55. A roll of 43 gives 43 % 41 + 15 = 17.
-                gen.Level = (uint)GenRand (calcLcg) % 41 + 15;
+                gen.Level = GenRand (calcLcg) % 41 + 15;
             } else {
                 uint slotValue;
                 slotValue = GetSlot1 (GenRand (calcLcg));
