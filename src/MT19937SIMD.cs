@@ -71,16 +71,16 @@ namespace _5genSearch
             }
             else
             {
-                int num = 0;
+                int blockStart = 0;
                 if (index > 3)
                 {
                     // Without AVX2, there are two 4-stream blocks. Streams 4 to 7 start after the
                     // first 624 × 4 = 2496 words.
-                    num = 2496;
+                    blockStart = 2496;
                 }
                 for (int j = 0; j < 624; j++)
                 {
-                    copyD[j] = *(uint*)((byte*)_ar + (num + j * 4 + (index & 3)) * 4);
+                    copyD[j] = *(uint*)((byte*)_ar + (blockStart + j * 4 + (index & 3)) * 4);
                 }
             }
             // _n is passed so the copy continues from the same position in the 624-word state.
