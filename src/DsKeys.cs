@@ -30,8 +30,8 @@ public static class DsKeys
         keyBit ^= 12287u;
         for (int i = 0; i < 12; i++)
         {
-            int num = 1 << i;
-            if ((keyBit & num) != 0)
+            int keyMask = 1 << i;
+            if ((keyBit & keyMask) != 0)
             {
                 if (text == "")
                 {
