@@ -36,8 +36,8 @@ namespace _5genSearch
 			_n = 0u;
 			for (uint index = 1u; index < 624; index++)
 			{
-				// Wraps through int, keeping only the low 32 bits of the multiply.
-				_ar[index] = (uint)((int)(1812433253L * (long)((ulong)(_ar[index - 1] ^ (_ar[index - 1] >> 30)))) + (int)index);
+				// Unsigned arithmetic keeps only the low 32 bits of the multiply.
+				_ar[index] = 1812433253u * (_ar[index - 1] ^ (_ar[index - 1] >> 30)) + index;
 			}
 		}
 
