@@ -35,9 +35,9 @@ namespace _5genSearch
                     // and the last worker takes any remainder. With Const 15 and procC 8, 15/8 =
                     // 1: worker 0 gets 0..1, worker 1 gets 2..2, worker 6 gets 7..7, and worker 7
                     // gets 8..15.
-                    if (sss == 0) { startN1[sss] = 0; endN1[sss] = (uint)(Nazo1Const / (uint)procC); }
+                    if (sss == 0) { startN1[sss] = 0; endN1[sss] = Nazo1Const / (uint)procC; }
                     else if (sss == procC - 1) { startN1[sss] = endN1[sss - 1] + 1; endN1[sss] = Nazo1Const; }
-                    else { startN1[sss] = endN1[sss - 1] + 1; endN1[sss] = (uint)((Nazo1Const / (uint)procC) * (sss + 1)); }
+                    else { startN1[sss] = endN1[sss - 1] + 1; endN1[sss] = (Nazo1Const / (uint)procC) * (sss + 1); }
                 }
                 for (uint sss = 0; sss < procC; sss++)
                 {
@@ -68,9 +68,9 @@ namespace _5genSearch
                     // This uses the same inclusive slicing as the nazo1 case. The last worker
                     // absorbs the remainder, so the slices together cover 0..Nazo3Const with no
                     // gap.
-                    if (sss == 0) { startN3[sss] = 0; endN3[sss] = (uint)(Nazo3Const / (uint)procC); }
+                    if (sss == 0) { startN3[sss] = 0; endN3[sss] = Nazo3Const / (uint)procC; }
                     else if (sss == procC - 1) { startN3[sss] = endN3[sss - 1] + 1; endN3[sss] = Nazo3Const; }
-                    else { startN3[sss] = endN3[sss - 1] + 1; endN3[sss] = (uint)((Nazo3Const / (uint)procC) * (sss + 1)); }
+                    else { startN3[sss] = endN3[sss - 1] + 1; endN3[sss] = (Nazo3Const / (uint)procC) * (sss + 1); }
                 }
                 for (uint sss = 0; sss < procC; sss++)
                 {
