@@ -586,7 +586,7 @@ namespace _5genSearch
             this.ROMPROFILE.Name = "ROMPROFILE";
             this.ROMPROFILE.Size = new System.Drawing.Size(124, 20);
             this.ROMPROFILE.TabIndex = 0;
-            this.ROMPROFILE.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.ROMPROFILE.SelectedIndexChanged += new System.EventHandler(this.ROMPROFILE_SelectedIndexChanged);
             // 
             // button5
             // 
@@ -606,7 +606,7 @@ namespace _5genSearch
             this.ROMPROFILE_SAVE.TabIndex = 2;
             this.ROMPROFILE_SAVE.Text = "保存";
             this.ROMPROFILE_SAVE.UseVisualStyleBackColor = true;
-            this.ROMPROFILE_SAVE.Click += new System.EventHandler(this.button29_Click);
+            this.ROMPROFILE_SAVE.Click += new System.EventHandler(this.ROMPROFILE_SAVE_Click);
             // 
             // label1
             // 
@@ -843,7 +843,7 @@ namespace _5genSearch
             this.NDSPROFILE_SAVE.TabIndex = 2;
             this.NDSPROFILE_SAVE.Text = "保存";
             this.NDSPROFILE_SAVE.UseVisualStyleBackColor = true;
-            this.NDSPROFILE_SAVE.Click += new System.EventHandler(this.button30_Click);
+            this.NDSPROFILE_SAVE.Click += new System.EventHandler(this.NDSPROFILE_SAVE_Click);
             // 
             // label7
             // 
@@ -986,7 +986,7 @@ namespace _5genSearch
             this.SEARCHTAB.Size = new System.Drawing.Size(988, 664);
             this.SEARCHTAB.TabIndex = 2;
             this.SEARCHTAB.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.SEARCHTAB_Selecting);
-            this.SEARCHTAB.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            this.SEARCHTAB.SelectedIndexChanged += new System.EventHandler(this.SEARCHTAB_SelectedIndexChanged);
             // 
             // tabPage1
             // 
@@ -1086,7 +1086,7 @@ namespace _5genSearch
             this.KIDOU_INITSEED.TabIndex = 0;
             this.KIDOU_INITSEED.Text = "初期seed検索";
             this.KIDOU_INITSEED.UseVisualStyleBackColor = true;
-            this.KIDOU_INITSEED.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.KIDOU_INITSEED.CheckedChanged += new System.EventHandler(this.KIDOU_INITSEED_CheckedChanged);
             // 
             // KIDOU_KOTAI
             // 
@@ -1099,7 +1099,7 @@ namespace _5genSearch
             this.KIDOU_KOTAI.TabStop = true;
             this.KIDOU_KOTAI.Text = "個体値検索";
             this.KIDOU_KOTAI.UseVisualStyleBackColor = true;
-            this.KIDOU_KOTAI.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.KIDOU_KOTAI.CheckedChanged += new System.EventHandler(this.KIDOU_KOTAI_CheckedChanged);
             // 
             // groupBox4
             // 
@@ -1178,7 +1178,7 @@ namespace _5genSearch
             this.KIDOU_BUNRUI.Name = "KIDOU_BUNRUI";
             this.KIDOU_BUNRUI.Size = new System.Drawing.Size(112, 20);
             this.KIDOU_BUNRUI.TabIndex = 1;
-            this.KIDOU_BUNRUI.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged_1);
+            this.KIDOU_BUNRUI.SelectedIndexChanged += new System.EventHandler(this.KIDOU_BUNRUI_SelectedIndexChanged);
             // 
             // label74
             // 
@@ -1213,7 +1213,7 @@ namespace _5genSearch
             this.KIDOU_SYUZOKU.Name = "KIDOU_SYUZOKU";
             this.KIDOU_SYUZOKU.Size = new System.Drawing.Size(158, 20);
             this.KIDOU_SYUZOKU.TabIndex = 5;
-            this.KIDOU_SYUZOKU.SelectedIndexChanged += new System.EventHandler(this.pokemonCombo1_SelectedIndexChanged);
+            this.KIDOU_SYUZOKU.SelectedIndexChanged += new System.EventHandler(this.KIDOU_SYUZOKU_SelectedIndexChanged);
             // 
             // KIDOU_SEISOKUTI
             // 
@@ -1223,7 +1223,7 @@ namespace _5genSearch
             this.KIDOU_SEISOKUTI.Name = "KIDOU_SEISOKUTI";
             this.KIDOU_SEISOKUTI.Size = new System.Drawing.Size(158, 20);
             this.KIDOU_SEISOKUTI.TabIndex = 6;
-            this.KIDOU_SEISOKUTI.SelectedIndexChanged += new System.EventHandler(this.locCombo_SelectedIndexChanged);
+            this.KIDOU_SEISOKUTI.SelectedIndexChanged += new System.EventHandler(this.KIDOU_SEISOKUTI_SelectedIndexChanged);
             // 
             // panel1
             // 
@@ -1563,7 +1563,7 @@ namespace _5genSearch
             this.button10.TabIndex = 24;
             this.button10.Text = "31";
             this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.button10_Click_1);
+            this.button10.Click += new System.EventHandler(this.button10_Click);
             // 
             // button19
             // 
@@ -3213,7 +3213,7 @@ namespace _5genSearch
             this.CancelButton.TabIndex = 40;
             this.CancelButton.Text = "キャンセル";
             this.CancelButton.UseVisualStyleBackColor = true;
-            this.CancelButton.Click += new System.EventHandler(this.button10_Click);
+            this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // checkBox2
             // 
@@ -3555,7 +3555,7 @@ namespace _5genSearch
             this.KOTEI_LISTVIEW.TabIndex = 3;
             this.KOTEI_LISTVIEW.Text = "リスト表示";
             this.KOTEI_LISTVIEW.UseVisualStyleBackColor = true;
-            this.KOTEI_LISTVIEW.Click += new System.EventHandler(this.button45_Click);
+            this.KOTEI_LISTVIEW.Click += new System.EventHandler(this.KOTEI_LISTVIEW_Click);
             // 
             // KOTEI_CALCCANCEL
             // 
@@ -3566,7 +3566,7 @@ namespace _5genSearch
             this.KOTEI_CALCCANCEL.TabIndex = 4;
             this.KOTEI_CALCCANCEL.Text = "中断";
             this.KOTEI_CALCCANCEL.UseVisualStyleBackColor = true;
-            this.KOTEI_CALCCANCEL.Click += new System.EventHandler(this.button44_Click);
+            this.KOTEI_CALCCANCEL.Click += new System.EventHandler(this.KOTEI_CALCCANCEL_Click);
             // 
             // label66
             // 
@@ -3619,7 +3619,7 @@ namespace _5genSearch
             this.KOTEI_BUNRUI.Name = "KOTEI_BUNRUI";
             this.KOTEI_BUNRUI.Size = new System.Drawing.Size(150, 20);
             this.KOTEI_BUNRUI.TabIndex = 8;
-            this.KOTEI_BUNRUI.SelectedIndexChanged += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
+            this.KOTEI_BUNRUI.SelectedIndexChanged += new System.EventHandler(this.KOTEI_BUNRUI_SelectedIndexChanged);
             // 
             // label68
             // 
@@ -3637,7 +3637,7 @@ namespace _5genSearch
             this.KOTEI_SYUZOKU.Name = "KOTEI_SYUZOKU";
             this.KOTEI_SYUZOKU.Size = new System.Drawing.Size(150, 20);
             this.KOTEI_SYUZOKU.TabIndex = 10;
-            this.KOTEI_SYUZOKU.SelectedIndexChanged += new System.EventHandler(this.comboBox5_SelectedIndexChanged);
+            this.KOTEI_SYUZOKU.SelectedIndexChanged += new System.EventHandler(this.KOTEI_SYUZOKU_SelectedIndexChanged);
             // 
             // label69
             // 
@@ -3684,7 +3684,7 @@ namespace _5genSearch
             this.KOTEI_FIRSTABILITY.Name = "KOTEI_FIRSTABILITY";
             this.KOTEI_FIRSTABILITY.Size = new System.Drawing.Size(130, 20);
             this.KOTEI_FIRSTABILITY.TabIndex = 14;
-            this.KOTEI_FIRSTABILITY.SelectedIndexChanged += new System.EventHandler(this.comboBox7_SelectedIndexChanged);
+            this.KOTEI_FIRSTABILITY.SelectedIndexChanged += new System.EventHandler(this.KOTEI_FIRSTABILITY_SelectedIndexChanged);
             // 
             // label58
             // 
@@ -4778,7 +4778,7 @@ namespace _5genSearch
             this.SYY.UseHexValue = false;
             this.SYY.Value = ((ulong)(25ul));
             this.SYY.ValueInt = ((uint)(25u));
-            this.SYY.TextChanged += new System.EventHandler(this.textBoxEx3_TextChanged);
+            this.SYY.TextChanged += new System.EventHandler(this.SYY_SMM_TextChanged);
             // 
             // label93
             // 
@@ -4803,7 +4803,7 @@ namespace _5genSearch
             this.SMM.UseHexValue = false;
             this.SMM.Value = ((ulong)(1ul));
             this.SMM.ValueInt = ((uint)(1u));
-            this.SMM.TextChanged += new System.EventHandler(this.textBoxEx3_TextChanged);
+            this.SMM.TextChanged += new System.EventHandler(this.SYY_SMM_TextChanged);
             // 
             // label94
             // 
@@ -5595,7 +5595,7 @@ namespace _5genSearch
             this.button31.TabIndex = 6;
             this.button31.Text = "リスト表示";
             this.button31.UseVisualStyleBackColor = true;
-            this.button31.Click += new System.EventHandler(this.button29_Click_1);
+            this.button31.Click += new System.EventHandler(this.button31_Click);
             // 
             // KAKUNIN_LISTDGV
             // 
@@ -5803,7 +5803,7 @@ namespace _5genSearch
             this.nazoCalcbtn.TabIndex = 3;
             this.nazoCalcbtn.Text = "検索";
             this.nazoCalcbtn.UseVisualStyleBackColor = true;
-            this.nazoCalcbtn.Click += new System.EventHandler(this.button2_Click_1);
+            this.nazoCalcbtn.Click += new System.EventHandler(this.nazoCalcbtn_Click);
             // 
             // nazoCancelbtn
             // 
@@ -5814,7 +5814,7 @@ namespace _5genSearch
             this.nazoCancelbtn.TabIndex = 4;
             this.nazoCancelbtn.Text = "中断";
             this.nazoCancelbtn.UseVisualStyleBackColor = true;
-            this.nazoCancelbtn.Click += new System.EventHandler(this.button3_Click_1);
+            this.nazoCancelbtn.Click += new System.EventHandler(this.nazoCancelbtn_Click);
             // 
             // label107
             // 
@@ -6633,7 +6633,7 @@ namespace _5genSearch
             this.button32.TabIndex = 2;
             this.button32.Text = "計算";
             this.button32.UseVisualStyleBackColor = true;
-            this.button32.Click += new System.EventHandler(this.button5_Click_1);
+            this.button32.Click += new System.EventHandler(this.button32_Click);
             // 
             // label140
             // 

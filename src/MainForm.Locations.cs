@@ -282,7 +282,7 @@ namespace _5genSearch
                     return MapType.KUSA;
             }
         }
-        private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void KIDOU_BUNRUI_SelectedIndexChanged(object sender, EventArgs e)
         {
             KIDOU_LocationReload();
         }
@@ -291,7 +291,7 @@ namespace _5genSearch
         /// This refills the species list for the selected location, using the rules of the current
         /// encounter category.
         /// </summary>
-        private void locCombo_SelectedIndexChanged(object sender, EventArgs e)
+        private void KIDOU_SEISOKUTI_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only a fixed category without species disables the list, so every refill starts
             // from an enabled one.
@@ -505,7 +505,7 @@ namespace _5genSearch
 
         }
 
-        private void textBoxEx3_TextChanged(object sender, EventArgs e)
+        private void SYY_SMM_TextChanged(object sender, EventArgs e)
         {
             // Index 0 is a filler so the month value (1 to 12) can index the table directly; index
             // 2 holds 28 and February gets its extra day below.
@@ -558,7 +558,7 @@ namespace _5genSearch
             }
         }
 
-        private void button29_Click_1(object sender, EventArgs e)
+        private void button31_Click(object sender, EventArgs e)
         {
             var min = (uint)KAKUNIN_LISTFRAME_MIN.Value;
             var max = (uint)KAKUNIN_LISTFRAME_MAX.Value;

@@ -10,7 +10,7 @@ namespace _5genSearch
 {
     public partial class MainForm : Form
     {
-        private void button2_Click_1(object sender, EventArgs e)
+        private void nazoCalcbtn_Click(object sender, EventArgs e)
         {
             nazoSearchResultTB.AppendText("検索を開始します." + Environment.NewLine);
             nazoCancelbtn.Enabled = true; nazoCalcbtn.Enabled = false;
@@ -210,7 +210,7 @@ namespace _5genSearch
             }
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void nazoCancelbtn_Click(object sender, EventArgs e)
         {
             // The flag is static, so clearing it stops every NazoSearch worker at once.
             NazoSearch.Search = false;

@@ -113,7 +113,7 @@ namespace _5genSearch
       ProfileManager.SaveProfile();
     }
 
-    private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+    private void ROMPROFILE_SelectedIndexChanged(object sender, EventArgs e)
     {
       int index = this.ROMPROFILE.SelectedIndex;
       // The placeholder item is skipped because the profile count is zero, and a missing selection
@@ -302,7 +302,7 @@ namespace _5genSearch
                             {
                               // For the species whose first ability is "ちからのつるぎ", the ability
                               // combo lists the codes 1, 2 and H (see
-                              // pokemonCombo1_SelectedIndexChanged), and those codes are mapped
+                              // KIDOU_SYUZOKU_SelectedIndexChanged), and those codes are mapped
                               // back to ability names here.
                               if (IvsSearchParam.Ability == "-" || (IvsSearchParam.Ability == "1" && result.Ability == "ちからのつるぎ") || (IvsSearchParam.Ability == "2" && result.Ability == "まもりのかがみ") || (IvsSearchParam.Ability == "H" && result.Ability == "プリズムアーマー") || IvsSearchParam.Ability == result.Ability)
                               {
@@ -447,7 +447,7 @@ namespace _5genSearch
     {
     }
 
-    private void radioButton2_CheckedChanged(object sender, EventArgs e)
+    private void KIDOU_KOTAI_CheckedChanged(object sender, EventArgs e)
     {
       if (this.KIDOU_KOTAI.Checked)
       {
@@ -456,7 +456,7 @@ namespace _5genSearch
       }
     }
 
-    private void radioButton1_CheckedChanged(object sender, EventArgs e)
+    private void KIDOU_INITSEED_CheckedChanged(object sender, EventArgs e)
     {
       if (this.KIDOU_INITSEED.Checked)
       {
@@ -501,7 +501,7 @@ namespace _5genSearch
       this.KIDOU_B_MAX.Value = 0UL;
     }
 
-    private void button10_Click_1(object sender, EventArgs e)
+    private void button10_Click(object sender, EventArgs e)
     {
       this.KIDOU_C_MIN.Value = 31UL;
       this.KIDOU_C_MAX.Value = 31UL;
@@ -537,7 +537,7 @@ namespace _5genSearch
       this.KIDOU_S_MAX.Value = 0UL;
     }
 
-    private void pokemonCombo1_SelectedIndexChanged(object sender, EventArgs e)
+    private void KIDOU_SYUZOKU_SelectedIndexChanged(object sender, EventArgs e)
     {
       this.KIDOU_ABILITY.Items.Clear();
       this.KIDOU_GENDER.Items.Clear();
@@ -591,14 +591,14 @@ namespace _5genSearch
     {
     }
 
-    private void button29_Click(object sender, EventArgs e)
+    private void ROMPROFILE_SAVE_Click(object sender, EventArgs e)
     {
       int selectedIndex = this.ROMPROFILE.SelectedIndex;
       // Overwrites the selected profile in place, keeping its stored trainer name.
       ProfileManager.SetProfile(ProfileManager.GetTrainerName(selectedIndex), this.CurrentRom, this.CurrentLanguage, (uint) this.ROMPROFILE_TID.Value, (uint) this.ROMPROFILE_SID.Value, this.ROMPROFILE_SHINY.Checked, this.ROMPROFILE_LINK.Checked, this.ROMPROFILE_N.Checked, selectedIndex);
     }
 
-    private void button30_Click(object sender, EventArgs e)
+    private void NDSPROFILE_SAVE_Click(object sender, EventArgs e)
     {
       int selectedIndex = this.NDSPROFILE.SelectedIndex;
       TextBoxEx[] macBoxes = new TextBoxEx[6]

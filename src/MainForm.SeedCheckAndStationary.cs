@@ -392,12 +392,12 @@ namespace _5genSearch
 
 		}
 
-		private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
+		private void KOTEI_BUNRUI_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			KOTEIPOKEMONRELOAD();
 		}
 
-		private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
+		private void KOTEI_SYUZOKU_SelectedIndexChanged(object sender, EventArgs e)
 		{
 
 			if (KOTEI_BUNRUI.SelectedIndex == -1)
@@ -461,7 +461,7 @@ namespace _5genSearch
 			KOTEI_ABILITY.SelectedIndex = 0;
 		}
 
-		private void comboBox7_SelectedIndexChanged(object sender, EventArgs e)
+		private void KOTEI_FIRSTABILITY_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			KOTEI_FIRSTNATURE_GENDER.Items.Clear();
 
@@ -695,7 +695,7 @@ namespace _5genSearch
 		/// Same setup as KOTEI_CALC_Click, but lists every frame without filters and always reads
 		/// the IVs in order 0..5.
 		/// </summary>
-		private void button45_Click(object sender, EventArgs e)
+		private void KOTEI_LISTVIEW_Click(object sender, EventArgs e)
 		{
 			if (KOTEI_DUMMY_CALC.Visible)
 			{
@@ -825,7 +825,7 @@ namespace _5genSearch
 			});
 		}
 
-		private void button44_Click(object sender, EventArgs e)
+		private void KOTEI_CALCCANCEL_Click(object sender, EventArgs e)
 		{
 			KOTEICALC = false;
 			KOTEI_CALCCANCEL.Enabled = false;

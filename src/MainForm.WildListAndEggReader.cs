@@ -472,7 +472,7 @@ namespace _5genSearch {
       KIDOU_FUKA_HIDDENPP.Enabled = KIDOU_FUKA_BW2_KOTAI.Checked;
     }
 
-    private void button5_Click_1(object sender, EventArgs e) {
+    private void button32_Click(object sender, EventArgs e) {
       uint seedObusOffset = CalcOffset.Calc(OFFSET_INITS.Value, CurrentIsBw2, true, true, CurrentLink);
       OFFSET_OUTPUT.Text = seedObusOffset.ToString();
     }

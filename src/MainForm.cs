@@ -724,7 +724,7 @@ namespace _5genSearch
             return list.ToArray();
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void CancelButton_Click(object sender, EventArgs e)
         {
             switch (SEARCHTAB.SelectedIndex)
             {
@@ -863,7 +863,7 @@ namespace _5genSearch
             }
         }
 
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void SEARCHTAB_SelectedIndexChanged(object sender, EventArgs e)
         {
             var searchTab = new string[2] { "起動時刻検索", "ものひろい" };
             KeyRefresh();
