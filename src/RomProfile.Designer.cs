@@ -309,7 +309,7 @@ namespace _5genSearch
             this.dataGridViewEx1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewEx1.Size = new System.Drawing.Size(686, 219);
             this.dataGridViewEx1.TabIndex = 4;
-            this.dataGridViewEx1.SelectionChanged += new System.EventHandler(this.dataGridViewEx1_CellClick);
+            this.dataGridViewEx1.SelectionChanged += new System.EventHandler(this.dataGridViewEx1_SelectionChanged);
             // 
             // Column1
             // 

@@ -93,10 +93,9 @@ namespace _5genSearch
         }
 
         /// <summary>
-        /// This is wired to SelectionChanged, not CellClick, so it also runs when UpdateDGV clears
-        /// and reselects rows.
+        /// Runs on SelectionChanged, so also when UpdateDGV clears and reselects rows.
         /// </summary>
-        private void dataGridViewEx1_CellClick(object sender, EventArgs e)
+        private void dataGridViewEx1_SelectionChanged(object sender, EventArgs e)
         {
             if (dataGridViewEx1.SelectedCells.Count == 0) { return; }
             int index = dataGridViewEx1.SelectedCells[0].RowIndex;
