@@ -219,7 +219,7 @@ namespace _5genSearch
           // records, so it reflects only what the buffer holds right now and is never accumulated
           // across passes.
           long itersum = 0;
-          for (int itr = 0; itr < 1200; ++itr)
+          for (int itr = 0; itr < SlotCount; ++itr)
           {
             // Each result record in the shared buffer is 16 uints wide, and the buffer holds 1200
             // records. Word 0 is the record state, words 4 and 5 the low and high halves of the

@@ -281,7 +281,7 @@ namespace _5genSearch {
       Task.Factory.StartNew(() => {
         while (true) {
           long count = 0;
-          for (int i = 0; i < 1200; i++) {
+          for (int i = 0; i < SlotCount; i++) {
             // Each result slot in EggCalcPtr is 16 uints wide: word 0 is the state (1 means a hit
             // waiting to be shown, 2 is kept, anything else is reset to 0 once handled). Words 8
             // and 9 are the low and high halves of a count, summed per pass for the 1200 slots.
